@@ -15,10 +15,6 @@ using System.Threading;
 using System.Windows.Forms;
 using appEP4_IoT.Classes;
 using appEP4_IoT.Properties;
-using GMap.NET;
-using GMap.NET.MapProviders;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
 using ManagedWifi;
 using Microsoft.Management.Infrastructure;
 using Microsoft.Reporting.WinForms;
@@ -79,7 +75,7 @@ namespace appEP4_IoT
 
         public WiFiAdapter WiFiAdapter { get; private set; }
 
-        int iNBytes = 0, iWhatID;
+        int iNBytes = 0;
         int[] iArrayOpcoes = new int[16];
         string[] sBufferIn = new string[50];
         bool isException = false;

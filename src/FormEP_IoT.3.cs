@@ -1,7 +1,6 @@
 using appEP4_IoT.Classes;
 using appEP4_IoT.Classes.EventsClass;
 using appEP4_IoT.Forms;
-using appEP4_IoT.Utils;
 using ManagedWifi;
 using Microsoft.Win32;
 using System;

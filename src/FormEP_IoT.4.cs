@@ -1,9 +1,4 @@
 using appEP4_IoT.Properties;
-using EP4.Config;
-using GMap.NET;
-using GMap.NET.MapProviders;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
 using ManagedWifi;
 using Microsoft.VisualBasic;
 using Newtonsoft.Json.Linq;

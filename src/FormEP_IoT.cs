@@ -13,14 +13,9 @@ using System.IO.Ports;
 using System.Drawing.Printing;
 using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json;
-using GMap.NET;
-using GMap.NET.MapProviders;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
 using appEP4_IoT.Forms;
 
 using Microsoft.Web.WebView2.Core;
-using appAquisicaoDados;
 using System.Net.Sockets;
 using static System.Net.Mime.MediaTypeNames;
 using Application = System.Windows.Forms.Application;
@@ -139,7 +134,7 @@ namespace appEP4_IoT
         /// A readonly field can only be assigned in a declaration or a constructor. Outside that it
         /// stays null, so any use of it has to allow for null.
         /// </summary>
-        private readonly FormEP3orEP4 _secondaryForm = null;
+        private FormEP3orEP4 _secondaryForm = null;
 
         private ToolStrip myToolStripLite;
         private ToolStripButton btnTX;

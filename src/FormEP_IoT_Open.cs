@@ -1,12 +1,9 @@
-using aForge_Svm;
 using Microsoft.Management.Infrastructure;
 using Microsoft.Management.Infrastructure.Options;
 using System;
 using System.Windows.Forms;
-using appEP4_IoT.Sub;
 using System.Timers;
 using ManagedWifi;
-using Communicate;
 using Windows.Devices.WiFi;
 using System.Threading.Tasks;
 using Windows.Devices.Enumeration;

@@ -1,0 +1,9 @@
+namespace appEP4_IoT.Classes
+{
+    /// <summary>
+    /// Created by the form (FormEP_IoT.2.cs); nothing of it is called yet.
+    /// </summary>
+    public class ClassWiFi
+    {
+    }
+}

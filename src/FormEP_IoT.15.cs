@@ -1,0 +1,54 @@
+using System;
+using System.Linq;
+using System.Net.NetworkInformation;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using ManagedWifi;
+using appEP4_IoT.Classes.EventsClass;
+
+namespace appEP4_IoT
+{
+    public partial class FormEP_IoT : System.Windows.Forms.Form
+    {
+        #region Registry
+        // The program's settings live under HKEY_CURRENT_USER\Software\appEP4_IoT.
+        private const string sRegistryKey = "Software\\appEP4_IoT";
+
+        public string readRegistry(string sKey)
+        {
+            using (RegistryKey rk = Registry.CurrentUser.OpenSubKey(sRegistryKey))
+                return rk?.GetValue(sKey)?.ToString() ?? "";
+        }
+
+        public void saveRegistry(string sKey, string sValue)
+        {
+            using (RegistryKey rk = Registry.CurrentUser.CreateSubKey(sRegistryKey))
+                rk.SetValue(sKey, sValue);
+        }
+
+        /// <summary>
+        /// Creates the keys that the start reads when they are missing: the working folder and
+        /// the language (1 Portuguese).
+        /// </summary>
+        public void existRegistry()
+        {
+            if (readRegistry("Path") == "")
+                saveRegistry("Path", System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "appEP4_IoT"));
+            if (readRegistry("LanguageNumberEP4_IoT") == "")
+                saveRegistry("LanguageNumberEP4_IoT", "1");
+        }
+        #endregion
+
+        #region Wi-Fi (ManagedWifi)
+        private NetworkInterface[] AutoComplete;
+        private WlanClient.WlanInterface mAdapter;
+        private readonly WiFiEvents wifiEvents = new WiFiEvents();
+
+        private NetworkInterface[] GetLocalAdapters()
+        {
+            return NetworkInterface.GetAllNetworkInterfaces()
+                .Where(nic => nic.NetworkInterfaceType == NetworkInterfaceType.Wireless80211).ToArray();
+        }
+        #endregion
+    }
+}
