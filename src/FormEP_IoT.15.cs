@@ -39,6 +39,12 @@ namespace appEP4_IoT
         }
         #endregion
 
+        #region Identification panel
+        public void makeIdentificationPanel()
+        {
+        }
+        #endregion
+
         #region Wi-Fi (ManagedWifi)
         private NetworkInterface[] AutoComplete;
         private WlanClient.WlanInterface mAdapter;

@@ -14,9 +14,5 @@ namespace appEP4_IoT
         {
             return new List<string>();
         }
-
-        public void makeIdentificationPanel()
-        {
-        }
     }
 }
