@@ -40,8 +40,30 @@ namespace appEP4_IoT
         #endregion
 
         #region Identification panel
+        /// <summary>
+        /// Shows the identity of the device (or of the opened file) in the identification panel
+        /// once bAlreadyIdentified is set, and clears it otherwise.
+        /// </summary>
         public void makeIdentificationPanel()
         {
+            SafeInvoke(() =>
+            {
+                if (bAlreadyIdentified)
+                {
+                    lblHardware.Text = EQUIPMENT == 121 ? "EP3 IoT" : "EP4 IoT";
+                    lblNumeroSerie.Text = iNumeroSerie.ToString();
+                    lblDataCalibragem.Text = dCalibragem.ToShortDateString();
+                    lblVersaoFirmware.Text = sFirmwareVersion;
+                    lblVersaoHardware.Text = sHardwareVersion;
+                    lblVersaoSoftware.Text = sSoftwareVersion;
+                    lblCodigoProduto.Text = sProductCode;
+                }
+                else
+                {
+                    lblHardware.Text = lblNumeroSerie.Text = lblDataCalibragem.Text = "";
+                    lblVersaoFirmware.Text = lblVersaoHardware.Text = lblVersaoSoftware.Text = lblCodigoProduto.Text = "";
+                }
+            });
         }
         #endregion
 
