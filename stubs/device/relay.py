@@ -29,6 +29,10 @@ def words(*v):
     return [b for x in v for b in (x & 255, x >> 8)]
 
 
+def sevenbit(*v):
+    return [b for x in v for b in (x & 127, x >> 7 & 127, x >> 14)]
+
+
 # Parameter memory by read command (a write to location L lands in the read command L + 10,
 # 1 -> 2, 209 -> 208), in the order ColherDados_EP4_IoT sends them.
 memory = {
@@ -68,7 +72,7 @@ def status_payload():
         high[n] = max(high.get(n, v), v)
         low[n] = min(low.get(n, v), v)
     flags = [int(status[k]) | (0x8000 if int(status[k]) else 0) for k in ("fault", "alarm", "trip", "countdown", "fan")]
-    return words(EQ, 0, *flags, *[high[n] for n in names], *now, *[low[n] for n in names])
+    return sevenbit(EQ, 0, *flags, *[high[n] for n in names], *now, *[low[n] for n in names])
 
 
 def answer(cmd, eq, data):
