@@ -106,7 +106,7 @@ namespace appEP4_IoT.Classes
                 tx[0] = 200;
                 tx[1] = iCommand;
                 tx[2] = data.Length + 1;
-                tx[3] = iCommand == 0 ? 0 : IEquipment;
+                tx[3] = IEquipment;
                 Array.Copy(data, 0, tx, 4, data.Length);
                 tx[tx.Length - 2] = CalcCRC(tx, tx.Length - 2);
                 tx[tx.Length - 1] = 128;
