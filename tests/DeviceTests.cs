@@ -87,7 +87,7 @@ namespace appEP4_IoT.Tests
                 Assert.Equal("A4:CF:12:B3:C4:D5", ui.Get<Label>("lblMACAddress").Text);
                 Assert.Equal(192m, ui.Get<NumericUpDown>("nudIPWLan01").Value);
                 Assert.Equal(8m, ui.Get<NumericUpDown>("nudDNS_P01").Value);
-                Assert.Equal("1234", ui.Get<TextBox>("txtPassword").Text);
+                Assert.Equal("123", ui.Get<TextBox>("txtPassword").Text);
 
                 ui.Ui(() => ui.Get<NumericUpDown>("nudATASEN1").Value = 100m);
                 var rx = Task.Run(() => ui.Call("btnRX_Click", ui.Get<ToolStripButton>("btnRX"), EventArgs.Empty));

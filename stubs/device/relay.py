@@ -18,7 +18,7 @@ device, model, firmware = args[0], args[1].upper(), float(args[2])
 EQ = 121 if model == "EP3" else 122
 fw = round(firmware * 100)
 serial = int(opt.get("--serial", "1000" if EQ == 121 else "2000"))
-password = 1234
+password = 123  # 3 digits: FormPassword takes IPasswordSize = 3
 
 
 def text(s, n):
