@@ -20,6 +20,10 @@ namespace appEP4_IoT.Tests
                 Assert.NotEqual("", ui.Ui(() => (string)TestUi.Invoke(ui.Form, "readRegistry", "Path")));
                 Assert.True(System.IO.Directory.Exists(ui.Ui(() => (string)TestUi.Invoke(ui.Form, "readRegistry", "Path"))));
                 Assert.True(ui.Get<Timer>("myTimer").Enabled);
+                // Page 1 lies in front of the other pages.
+                Panel page1 = ui.Get<Panel>("pnlSetupSensorsDisplay");
+                foreach (string page in new[] { "pnlSetupCurrent", "pnlSetupActivation", "pnlSetupRS485", "pnlSetupIoT", "pnlStatus", "pnlNetworks", "pnlTransformer" })
+                    Assert.True(ui.Ui(() => page1.Parent.Controls.GetChildIndex(page1) < page1.Parent.Controls.GetChildIndex(ui.Get<Panel>(page))), page);
                 Assert.True(ui.WaitFor(() => ui.Get<Thread>("viaSecondThread")?.IsAlive == true));
             }
         }

@@ -118,8 +118,22 @@ namespace appEP4_IoT.Tests
             return null;
         }
 
+        private static Form[] OpenForms()
+        {
+            try { return Application.OpenForms.Cast<Form>().ToArray(); } catch (InvalidOperationException) { return new Form[0]; }
+        }
+
         public void Dispose()
         {
+            // The scan thread shows FormEP3orEP4 when no device answers; no new one is let open,
+            // and one that is open (or opening) is closed first, on its own thread, as its user
+            // would: Mono cannot close the main window while that dialog is modal.
+            try { Set("bIgnoreTimerEvents", true); } catch (ObjectDisposedException) { } catch (InvalidOperationException) { }
+            Thread.Sleep(300);
+            if (Member(Form, "_secondaryForm") is Form dialog && !dialog.IsDisposed)
+                for (int i = 0; i < 100 && !(dialog.IsHandleCreated && dialog.Visible) && !dialog.IsDisposed; i++) Thread.Sleep(100);
+            foreach (Form f in OpenForms().Where(x => x != Form))
+                try { f.Invoke(new Action(f.Close)); } catch (ObjectDisposedException) { } catch (InvalidOperationException) { }
             try
             {
                 if (!Form.IsDisposed) Form.Invoke(new Action(() =>
