@@ -13,7 +13,7 @@ namespace appEP4_IoT.Tests
         /// Arquivos > Imprimir and returns the report window's title and what its viewer shows.</summary>
         private static string[] Print(TestUi ui, string productCode, int equipment, decimal alarmS1)
         {
-            ui.Ui(() =>
+            ui.Form.BeginInvoke(new Action(() =>
             {
                 ui.Set("sProductCode", productCode);
                 ui.Form.EQUIPMENT = equipment;
@@ -22,19 +22,19 @@ namespace appEP4_IoT.Tests
                 ui.Set("dCalibragem", new DateTime(2024, 9, 24));
                 ui.Get<NumericUpDown>("nudATASEN1").Value = alarmS1;
                 ui.Get<ToolStripMenuItem>("miFilePrint").Enabled = true;
-            });
-            ui.Form.BeginInvoke(new Action(() => ui.Get<ToolStripMenuItem>("miFilePrint").PerformClick()));
+                ui.Get<ToolStripMenuItem>("miFilePrint").PerformClick();
+            }));
             var rep = TestUi.WaitForForm<FormReportEP4_IoT_v01>();
             Assert.NotNull(rep);
-            // The report is read once it shows the same text twice in a row (Load may still be filling it).
-            string[] shown = null, last = null;
+            // Read once Load has filled the viewer: its last line holds the table's last row.
+            string[] shown = null;
             Assert.True(SpinWait.SpinUntil(() =>
             {
-                last = shown;
                 Thread.Sleep(200);
                 shown = (string[])rep.Invoke(new Func<string[]>(() => new[] { rep.Text,
-                    rep.Controls.OfType<Microsoft.Reporting.WinForms.ReportViewer>().Single().Controls.OfType<TextBox>().Single().Text }));
-                return shown[1] != "" && shown[1] == last?[1];
+                    rep.Controls.OfType<Microsoft.Reporting.WinForms.ReportViewer>().Single().Controls.OfType<TextBox>().Single().Text,
+                    rep.DT.Rows[rep.DT.Rows.Count - 1]["Descricao"].ToString().Trim() }));
+                return shown[1].TrimEnd().Split('\n').Last().Contains(shown[2]);
             }, 30000));
             rep.Invoke(new Action(rep.Close));
             return shown;
