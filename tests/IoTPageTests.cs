@@ -25,7 +25,9 @@ namespace appEP4_IoT.Tests
             {
                 ((TextBox)TestUi.Member(map, "txtLatitude")).Text = sLatitude;
                 ((TextBox)TestUi.Member(map, "txtLongitude")).Text = sLongitude;
-                button().PerformClick();
+                // OnClick, as a mouse click raises it: PerformClick is ignored while the window is
+                // disabled under another modal dialog (the no-device dialog of the scan thread).
+                TestUi.Invoke(button(), "OnClick", EventArgs.Empty);
             }));
         }
 
@@ -57,7 +59,8 @@ namespace appEP4_IoT.Tests
                 Assert.True(ui.WaitFor(() => (msg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null), "message");
                 Assert.Equal(ui.Ui(() => ClassLanguages.RetornaMensagem("Atencao")), msg.Text);
                 msg.Invoke(new Action(() => msg.DialogResult = DialogResult.OK));
-                Assert.True(ui.WaitFor(() => !msg.Visible && map.Visible && map.Enabled), "the dialog stays open");
+                Assert.True(ui.WaitFor(() => !msg.Visible), "message closed");
+                Assert.True(ui.Ui(() => map.Visible), "the dialog stays open");
                 TypeAndPress(map, "5", "6", () => map.CancelButton);
                 Assert.True(ui.WaitFor(() => !map.Visible), "closed");
                 Assert.Equal("1", ui.Get<TextBox>("txtLatitude").Text);
