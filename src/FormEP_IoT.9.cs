@@ -235,8 +235,8 @@ namespace appEP4_IoT
                         {
                             if (iCnt == 0) EQUIPMENT = iEquipment = Convert.ToInt32(line);
                             if (iCnt == 1) dCalibragem = Convert.ToDateTime(line + " 00:00:00");
-                            if (iCnt == 2) ftHardwareVersion = float.Parse(line, CultureInfo.InvariantCulture.NumberFormat);
-                            if (iCnt == 3) ftFirmwareVersion = float.Parse(line, CultureInfo.InvariantCulture.NumberFormat);
+                            if (iCnt == 2) ftFirmwareVersion = float.Parse(line, CultureInfo.InvariantCulture.NumberFormat);
+                            if (iCnt == 3) ftHardwareVersion = float.Parse(line, CultureInfo.InvariantCulture.NumberFormat);
                             // This test comes before the iCnt == 9 block below, so the software
                             // version is already parsed when that block formats it.
                             if (iCnt == 9) ftSoftwareVersion = float.Parse(line, CultureInfo.InvariantCulture.NumberFormat);
@@ -480,7 +480,7 @@ namespace appEP4_IoT
 
             if (iAux == 3)
             {
-                sfd.Filter = mTR("ArquivosEP3_IoT_JSON");
+                sfd.Filter = mTR("ArquivosEP3_IoT_JSON") + "|" + mTR("ArquivosEP3_IoT");
                 if (!Directory.Exists(readRegistry("Path") + "\\EP3_IoT"))
                     Directory.CreateDirectory(readRegistry("Path") + "\\EP3_IoT");
                 sfd.InitialDirectory = readRegistry("Path") + "\\EP3_IoT";
@@ -488,7 +488,7 @@ namespace appEP4_IoT
 
             if (iAux == 4)
             {
-                sfd.Filter = mTR("ArquivosEP4_IoT_JSON");
+                sfd.Filter = mTR("ArquivosEP4_IoT_JSON") + "|" + mTR("ArquivosEP4_IoT");
                 if (!Directory.Exists(readRegistry("Path") + "\\EP4_IoT"))
                     Directory.CreateDirectory(readRegistry("Path") + "\\EP4_IoT");
                 sfd.InitialDirectory = readRegistry("Path") + "\\EP4_IoT";
@@ -524,13 +524,12 @@ namespace appEP4_IoT
                             JObject joOuter = new JObject();
                             JObject joInner = new JObject();
 
-                            // The saved identity always carries equipment number 122. Dates are
-                            // stored in UTC and versions are rounded to two places.
+                            // Dates are stored in UTC and versions are rounded to two places.
                             jsDataSet = new ClassJSON_DataSet
                             {                                
                                 Identity = new Identity
                                 {
-                                    EquipmentNumber = 122,                                    
+                                    EquipmentNumber = EQUIPMENT,
                                     CalibrationDate = dCalibragem.ToUniversalTime(),
                                     EmissionDate = DateTime.UtcNow.Date,
                                     HardwareVersion = Math.Round(ftHardwareVersion, 2, MidpointRounding.AwayFromZero),

@@ -1,0 +1,156 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using appEP4_IoT.Forms;
+using Xunit;
+
+namespace appEP4_IoT.Tests
+{
+    /// <summary>
+    /// J7, J8, J9: with no device the EP3/EP4 dialog shows a sample; parameter files are saved
+    /// and opened through the File menu handlers and the file dialogs, answered as a user would.
+    /// </summary>
+    public class FileTests
+    {
+        static readonly string Dir = Path.Combine(Path.GetTempPath(), "i6-files-" + Guid.NewGuid().ToString("N"));
+
+        // Picks EP3 or EP4 in the no-device dialog and closes the success message.
+        static TestUi StartWithSample(string button)
+        {
+            var ui = new TestUi();
+            FormEP3orEP4 dlg = TestUi.WaitForForm<FormEP3orEP4>(90);
+            Assert.NotNull(dlg);
+            dlg.Invoke((Action)(() => ((Button)dlg.Controls[button]).PerformClick()));
+            Assert.Equal(Msg("TransmissaoSucessoRecebida"), CloseMessage(ui).Trim());
+            Assert.True(ui.WaitFor(() => ui.Get<int>("iTransmissionOrFile") == 2));
+            return ui;
+        }
+
+        static string Msg(string key) => ClassLanguages.RetornaMensagem(key);
+
+        static Form WaitForm(Func<Form, bool> match, int seconds = 60)
+        {
+            for (var end = DateTime.UtcNow.AddSeconds(seconds); DateTime.UtcNow < end; Thread.Sleep(100))
+            {
+                try { Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && match(x)); if (f != null) return f; }
+                catch (InvalidOperationException) { }
+            }
+            throw new TimeoutException("no such window");
+        }
+
+        static object Field(object o, Type t, string name) => t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+
+        // Closes the message box the program shows and returns its text.
+        static string CloseMessage(TestUi ui)
+        {
+            Form mb = WaitForm(f => f.GetType().Name == "MessageBoxForm");
+            string text = (string)Field(mb, mb.GetType(), "msgbox_text");
+            mb.Invoke((Action)(() => mb.Close()));
+            return text;
+        }
+
+        // Runs a File menu handler as a click does and answers its file dialog with this name and
+        // file type (1 JSON, 2 the older line format).
+        static void FileMenu(TestUi ui, string item, string path, int fileType = 1)
+        {
+            ToolStripMenuItem mi = ui.Get<ToolStripMenuItem>(item);
+            ui.Form.BeginInvoke((Action)(() => TestUi.Invoke(ui.Form, item + "_Click", mi, EventArgs.Empty)));
+            Form dlg = WaitForm(f => f.GetType().Name == "DialogForm");
+            var fd = (FileDialog)Field(dlg, dlg.GetType(), "owner");
+            dlg.Invoke((Action)(() =>
+            {
+                ((ComboBox)Field(fd, typeof(FileDialog), "fileTypeComboBox")).SelectedIndex = fileType - 1;
+                ((ComboBox)Field(fd, typeof(FileDialog), "fileNameComboBox")).Text = path;
+                ((Button)Field(fd, typeof(FileDialog), "openSaveButton")).PerformClick();
+            }));
+        }
+
+        static string Write(string name, string text)
+        {
+            Directory.CreateDirectory(Dir);
+            File.WriteAllText(Path.Combine(Dir, name), text);
+            return Path.Combine(Dir, name);
+        }
+
+        // J7: no device, the user picks EP4: the EP4 sample's values fill the pages.
+        [Fact]
+        public void NoDeviceEp4SampleIsShown()
+        {
+            using (var ui = StartWithSample("btnEP4"))
+            {
+                Assert.Equal(122, ui.Get<int>("EQUIPMENT"));
+                Assert.Equal("400000", ui.Get<string>("sProductCode"));
+                Assert.Equal(130.0m, ui.Get<NumericUpDown>("nudATASEN1").Value);
+                Assert.Equal("EP4-IoT", ui.Get<TextBox>("txtWiFiUser").Text);
+                Assert.Equal(8m, ui.Get<NumericUpDown>("nudDNS_P01").Value);
+            }
+        }
+
+        // J9 then J8 (JSON): what is saved from the program opens again with the same values.
+        [Fact]
+        public void SavedJsonOpensWithTheSameValues()
+        {
+            using (var ui = StartWithSample("btnEP4"))
+            {
+                string path = Path.Combine(Directory.CreateDirectory(Dir).FullName, "saved.E4I");
+                ui.Ui(() => ui.Get<NumericUpDown>("nudATASEN2").Value = 120.5m);
+                FileMenu(ui, "miFileSave", path);
+                Assert.Contains(Msg("FoiGravado"), CloseMessage(ui));
+                Assert.StartsWith("{", File.ReadAllText(path));
+
+                ui.Ui(() => { ui.Get<NumericUpDown>("nudATASEN2").Value = 100m; ui.Get<TextBox>("txtWiFiUser").Text = ""; });
+                FileMenu(ui, "miFileOpen", path);
+                Assert.Equal(Msg("TransmissaoSucessoRecebida"), CloseMessage(ui).Trim());
+                Assert.Equal(120.5m, ui.Get<NumericUpDown>("nudATASEN2").Value);
+                Assert.Equal("EP4-IoT", ui.Get<TextBox>("txtWiFiUser").Text);
+                Assert.Equal("3.05", ui.Get<string>("sFirmwareVersion"));
+            }
+        }
+
+        // J9 then J8 (older line format), from the EP3 sample: the file opens with the same
+        // values, versions in their places.
+        [Fact]
+        public void SavedLineFormatOpensWithTheSameValues()
+        {
+            using (var ui = StartWithSample("btnEP3"))
+            {
+                Assert.Equal(121, ui.Get<int>("EQUIPMENT"));
+                string path = Path.Combine(Directory.CreateDirectory(Dir).FullName, "saved-lines.E3I");
+                ui.Ui(() => ui.Get<NumericUpDown>("nudTARG1SEN3").Value = 77.5m);
+                FileMenu(ui, "miFileSave", path, 2);
+                Assert.Contains(Msg("FoiGravado"), CloseMessage(ui));
+                Assert.StartsWith("121\r\n", File.ReadAllText(path));
+
+                ui.Ui(() => ui.Get<NumericUpDown>("nudTARG1SEN3").Value = 60m);
+                FileMenu(ui, "miFileOpen", path);
+                Assert.Equal(Msg("TransmissaoSucessoRecebida"), CloseMessage(ui).Trim());
+                Assert.Equal(77.5m, ui.Get<NumericUpDown>("nudTARG1SEN3").Value);
+                Assert.Equal("EP3-IoT", ui.Get<TextBox>("txtWiFiUser").Text);
+                Assert.Equal("3.01", ui.Get<string>("sFirmwareVersion"));
+                Assert.Equal("1.00", ui.Get<string>("sHardwareVersion"));
+            }
+        }
+
+        // J8 rules: an empty file, and a file of a model this program does not configure, are
+        // refused with their messages and leave the shown parameters as they were.
+        [Fact]
+        public void EmptyAndOtherModelFilesAreRefused()
+        {
+            using (var ui = StartWithSample("btnEP4"))
+            {
+                FileMenu(ui, "miFileOpen", Write("empty.E4I", ""));
+                Assert.Contains(Msg("OArquivoEstaVazio"), CloseMessage(ui));
+
+                string other = System.Text.Encoding.UTF8.GetString(Properties.Resources.JF240926_PCPA0891)
+                    .Replace("\"EquipmentNumber\": 122", "\"EquipmentNumber\": 123").Replace("2300.0", "2000.0");
+                FileMenu(ui, "miFileOpen", Write("other.E4I", other));
+                Assert.Contains(Msg("OArquivoDeParametrosQueVoceEstaLendoEhIncompativelComOModeloQueEstaConectado"), CloseMessage(ui));
+                Assert.Equal(122, ui.Get<int>("EQUIPMENT"));
+                Assert.Equal(130.0m, ui.Get<NumericUpDown>("nudATASEN1").Value);
+            }
+        }
+    }
+}
