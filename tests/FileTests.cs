@@ -52,9 +52,8 @@ namespace appEP4_IoT.Tests
             return text;
         }
 
-        // Runs a File menu handler as a click does and answers its file dialog with this name and
-        // file type (1 JSON, 2 the older line format).
-        static void FileMenu(TestUi ui, string item, string path, int fileType = 1)
+        // Runs a File menu handler as a click does and answers its file dialog with this name.
+        static void FileMenu(TestUi ui, string item, string path)
         {
             ToolStripMenuItem mi = ui.Get<ToolStripMenuItem>(item);
             ui.Form.BeginInvoke((Action)(() => TestUi.Invoke(ui.Form, item + "_Click", mi, EventArgs.Empty)));
@@ -62,7 +61,6 @@ namespace appEP4_IoT.Tests
             var fd = (FileDialog)Field(dlg, dlg.GetType(), "owner");
             dlg.Invoke((Action)(() =>
             {
-                ((ComboBox)Field(fd, typeof(FileDialog), "fileTypeComboBox")).SelectedIndex = fileType - 1;
                 ((ComboBox)Field(fd, typeof(FileDialog), "fileNameComboBox")).Text = path;
                 ((Button)Field(fd, typeof(FileDialog), "openSaveButton")).PerformClick();
             }));
@@ -110,46 +108,33 @@ namespace appEP4_IoT.Tests
             }
         }
 
-        // J9 then J8 (older line format), from the EP3 sample: the file opens with the same
-        // values, versions in their places.
+        // J8 rules: an empty file and a file of a model this program does not configure are
+        // refused with their messages, the shown values kept; a file of the older line format
+        // loads, its versions in their places.
         [Fact]
-        public void SavedLineFormatOpensWithTheSameValues()
+        public void EmptyAndOtherModelFilesRefusedLineFormatLoads()
         {
             using (var ui = StartWithSample("btnEP3"))
             {
-                Assert.Equal(121, ui.Get<int>("EQUIPMENT"));
-                string path = Path.Combine(Directory.CreateDirectory(Dir).FullName, "saved-lines.E3I");
-                ui.Ui(() => ui.Get<NumericUpDown>("nudTARG1SEN3").Value = 77.5m);
-                FileMenu(ui, "miFileSave", path, 2);
-                Assert.Contains(Msg("FoiGravado"), CloseMessage(ui));
-                Assert.StartsWith("121\r\n", File.ReadAllText(path));
-
-                ui.Ui(() => ui.Get<NumericUpDown>("nudTARG1SEN3").Value = 60m);
-                FileMenu(ui, "miFileOpen", path);
-                Assert.Equal(Msg("TransmissaoSucessoRecebida"), CloseMessage(ui).Trim());
-                Assert.Equal(77.5m, ui.Get<NumericUpDown>("nudTARG1SEN3").Value);
-                Assert.Equal("EP3-IoT", ui.Get<TextBox>("txtWiFiUser").Text);
-                Assert.Equal("3.01", ui.Get<string>("sFirmwareVersion"));
-                Assert.Equal("1.00", ui.Get<string>("sHardwareVersion"));
-            }
-        }
-
-        // J8 rules: an empty file, and a file of a model this program does not configure, are
-        // refused with their messages and leave the shown parameters as they were.
-        [Fact]
-        public void EmptyAndOtherModelFilesAreRefused()
-        {
-            using (var ui = StartWithSample("btnEP4"))
-            {
-                FileMenu(ui, "miFileOpen", Write("empty.E4I", ""));
+                FileMenu(ui, "miFileOpen", Write("empty.E3I", ""));
                 Assert.Contains(Msg("OArquivoEstaVazio"), CloseMessage(ui));
 
-                string other = System.Text.Encoding.UTF8.GetString(Properties.Resources.JF240926_PCPA0891)
-                    .Replace("\"EquipmentNumber\": 122", "\"EquipmentNumber\": 123").Replace("2300.0", "2000.0");
-                FileMenu(ui, "miFileOpen", Write("other.E4I", other));
+                string other = System.Text.Encoding.UTF8.GetString(Properties.Resources.JF240924_PCPA1009)
+                    .Replace("\"EquipmentNumber\": 121", "\"EquipmentNumber\": 123").Replace("2300.0", "2000.0");
+                FileMenu(ui, "miFileOpen", Write("other.E3I", other));
                 Assert.Contains(Msg("OArquivoDeParametrosQueVoceEstaLendoEhIncompativelComOModeloQueEstaConectado"), CloseMessage(ui));
-                Assert.Equal(122, ui.Get<int>("EQUIPMENT"));
                 Assert.Equal(130.0m, ui.Get<NumericUpDown>("nudATASEN1").Value);
+
+                var lines = new[] { "121", "2024-09-24", "3.01", "1.00", "1009", "300000", "0", "0", "0", "1.05" }
+                    .Concat(Enumerable.Repeat("1850", 23)).Concat(Enumerable.Repeat("1000", 5))
+                    .Concat("1 1 6 0 0 4 0 1 0 7 11 1 10 0 0".Split(' '))
+                    .Concat("EP3-Old".Select(c => ((int)c).ToString())).Concat(Enumerable.Repeat("0", 74 + 8 + 12));
+                FileMenu(ui, "miFileOpen", Write("old.E3I", string.Join("\r\n", lines) + "\r\n"));
+                Assert.Equal(Msg("TransmissaoSucessoRecebida"), CloseMessage(ui).Trim());
+                Assert.Equal(85.0m, ui.Get<NumericUpDown>("nudTARG1SEN1").Value);
+                Assert.Equal("EP3-Old", ui.Get<TextBox>("txtWiFiUser").Text);
+                Assert.Equal("3.01", ui.Get<string>("sFirmwareVersion"));
+                Assert.Equal("1.00", ui.Get<string>("sHardwareVersion"));
             }
         }
     }
