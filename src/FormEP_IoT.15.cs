@@ -57,6 +57,7 @@ namespace appEP4_IoT
                     lblVersaoHardware.Text = sHardwareVersion;
                     lblVersaoSoftware.Text = sSoftwareVersion;
                     lblCodigoProduto.Text = sProductCode;
+                    Make_Update_Layout();
                 }
                 else
                 {

@@ -116,6 +116,7 @@ namespace appEP4_IoT.Tests
         {
             using (var ui = StartWithSample("btnEP3"))
             {
+                Assert.False(ui.Get<Button>("btnPage02").Enabled, "EP3 layout");
                 FileMenu(ui, "miFileOpen", Write("empty.E3I", ""));
                 Assert.Contains(Msg("OArquivoEstaVazio"), CloseMessage(ui));
 
