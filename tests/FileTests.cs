@@ -21,12 +21,16 @@ namespace appEP4_IoT.Tests
         static TestUi StartWithSample(string button)
         {
             var ui = new TestUi();
-            FormEP3orEP4 dlg = TestUi.WaitForForm<FormEP3orEP4>(90);
-            Assert.NotNull(dlg);
-            dlg.Invoke((Action)(() => ((Button)dlg.Controls[button]).PerformClick()));
-            Assert.Equal(Msg("TransmissaoSucessoRecebida"), CloseMessage(ui).Trim());
-            Assert.True(ui.WaitFor(() => ui.Get<int>("iTransmissionOrFile") == 2));
-            return ui;
+            try
+            {
+                FormEP3orEP4 dlg = TestUi.WaitForForm<FormEP3orEP4>(90);
+                Assert.NotNull(dlg);
+                dlg.Invoke((Action)(() => ((Button)dlg.Controls[button]).PerformClick()));
+                Assert.Equal(Msg("TransmissaoSucessoRecebida"), CloseMessage().Trim());
+                Assert.True(ui.WaitFor(() => ui.Get<int>("iTransmissionOrFile") == 2));
+                return ui;
+            }
+            catch { ui.Dispose(); throw; }
         }
 
         static string Msg(string key) => ClassLanguages.RetornaMensagem(key);
@@ -44,7 +48,7 @@ namespace appEP4_IoT.Tests
         static object Field(object o, Type t, string name) => t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
 
         // Closes the message box the program shows and returns its text.
-        static string CloseMessage(TestUi ui)
+        static string CloseMessage()
         {
             Form mb = WaitForm(f => f.GetType().Name == "MessageBoxForm");
             string text = (string)Field(mb, mb.GetType(), "msgbox_text");
@@ -96,12 +100,12 @@ namespace appEP4_IoT.Tests
                 string path = Path.Combine(Directory.CreateDirectory(Dir).FullName, "saved.E4I");
                 ui.Ui(() => ui.Get<NumericUpDown>("nudATASEN2").Value = 120.5m);
                 FileMenu(ui, "miFileSave", path);
-                Assert.Contains(Msg("FoiGravado"), CloseMessage(ui));
+                Assert.Contains(Msg("FoiGravado"), CloseMessage());
                 Assert.StartsWith("{", File.ReadAllText(path));
 
                 ui.Ui(() => { ui.Get<NumericUpDown>("nudATASEN2").Value = 100m; ui.Get<TextBox>("txtWiFiUser").Text = ""; });
                 FileMenu(ui, "miFileOpen", path);
-                Assert.Equal(Msg("TransmissaoSucessoRecebida"), CloseMessage(ui).Trim());
+                Assert.Equal(Msg("TransmissaoSucessoRecebida"), CloseMessage().Trim());
                 Assert.Equal(120.5m, ui.Get<NumericUpDown>("nudATASEN2").Value);
                 Assert.Equal("EP4-IoT", ui.Get<TextBox>("txtWiFiUser").Text);
                 Assert.Equal("3.05", ui.Get<string>("sFirmwareVersion"));
@@ -118,12 +122,12 @@ namespace appEP4_IoT.Tests
             {
                 Assert.False(ui.Get<Button>("btnPage02").Enabled, "EP3 layout");
                 FileMenu(ui, "miFileOpen", Write("empty.E3I", ""));
-                Assert.Contains(Msg("OArquivoEstaVazio"), CloseMessage(ui));
+                Assert.Contains(Msg("OArquivoEstaVazio"), CloseMessage());
 
                 string other = System.Text.Encoding.UTF8.GetString(Properties.Resources.JF240924_PCPA1009)
                     .Replace("\"EquipmentNumber\": 121", "\"EquipmentNumber\": 123").Replace("2300.0", "2000.0");
                 FileMenu(ui, "miFileOpen", Write("other.E3I", other));
-                Assert.Contains(Msg("OArquivoDeParametrosQueVoceEstaLendoEhIncompativelComOModeloQueEstaConectado"), CloseMessage(ui));
+                Assert.Contains(Msg("OArquivoDeParametrosQueVoceEstaLendoEhIncompativelComOModeloQueEstaConectado"), CloseMessage());
                 Assert.Equal(130.0m, ui.Get<NumericUpDown>("nudATASEN1").Value);
 
                 var lines = new[] { "121", "2024-09-24", "3.01", "1.00", "1009", "300000", "0", "0", "0", "1.05" }
@@ -131,7 +135,7 @@ namespace appEP4_IoT.Tests
                     .Concat("1 1 6 0 0 4 0 1 0 7 11 1 10 0 0".Split(' '))
                     .Concat("EP3-Old".Select(c => ((int)c).ToString())).Concat(Enumerable.Repeat("0", 74 + 8 + 12));
                 FileMenu(ui, "miFileOpen", Write("old.E3I", string.Join("\r\n", lines) + "\r\n"));
-                Assert.Equal(Msg("TransmissaoSucessoRecebida"), CloseMessage(ui).Trim());
+                Assert.Equal(Msg("TransmissaoSucessoRecebida"), CloseMessage().Trim());
                 Assert.Equal(85.0m, ui.Get<NumericUpDown>("nudTARG1SEN1").Value);
                 Assert.Equal("EP3-Old", ui.Get<TextBox>("txtWiFiUser").Text);
                 Assert.Equal("3.01", ui.Get<string>("sFirmwareVersion"));
