@@ -56,7 +56,6 @@ namespace appEP4_IoT
                     lblVersaoFirmware.Text = sFirmwareVersion;
                     lblVersaoHardware.Text = sHardwareVersion;
                     lblVersaoSoftware.Text = sSoftwareVersion;
-                    lblCodigoProduto.Text = sProductCode;
                     Make_Update_Layout();
                 }
                 else
