@@ -323,7 +323,9 @@ namespace appEP4_IoT
         #endregion
         private void pbxScalaTC_MouseClick(object sender, MouseEventArgs e)
         {
-
+            // A click on the scale or on the legend closes the legend.
+            pnlTemperaturesXColors.Visible = false;
+            isOnTop = false;
         }
 
         #region Versão do Aplicativo
