@@ -66,7 +66,7 @@ namespace appEP4_IoT
                 SafeInvoke(() =>
                 {
                     myToolTip.SetToolTip(pbxCPY, mTR("pbxCPY"));
-                    miMTArquivos.Text = mTR("Arquivos1");
+                    toolStripMenuItem2.Text = mTR("Arquivos1");
                     miFileOpen.Text = mTR("AbrirArquivos");
                     miFileSave.Text = mTR("SalvaArquivos");
                     miFilePrint.Text = mTR("ImprimirParametros");
@@ -85,7 +85,7 @@ namespace appEP4_IoT
             else
             {
                 myToolTip.SetToolTip(pbxCPY, mTR("pbxCPY"));
-                miMTArquivos.Text = mTR("Arquivos1");
+                toolStripMenuItem2.Text = mTR("Arquivos1");
                 miFileOpen.Text = mTR("AbrirArquivos");
                 miFileSave.Text = mTR("SalvaArquivos");
                 miFilePrint.Text = mTR("ImprimirParametros");

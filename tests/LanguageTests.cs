@@ -32,7 +32,7 @@ namespace appEP4_IoT.Tests
                 try
                 {
                     Read(ui, () => TestUi.Invoke(ui.Form, "miIngles_Click", ui.Form, EventArgs.Empty));
-                    Assert.Equal("Language", Text(ui, "miIdiomas"));
+                    Assert.Equal("Files", Text(ui, "toolStripMenuItem2"));
                     Assert.Equal("Sensors and display setup", Text(ui, "btnPage01"));
                     Assert.Equal("Warning", Read(ui, () => ClassLanguages.RetornaMensagem("Atencao")));
                     Assert.Equal("3", Read(ui, () => (string)TestUi.Invoke(ui.Form, "readRegistry", "LanguageNumberEP4_IoT")));
