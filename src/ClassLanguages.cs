@@ -65,6 +65,8 @@ namespace appEP4_IoT
             // previous culture, unlike AjustaCultura.
             CultureInfo lang = CultureInfo.GetCultureInfo(cultureCode);
             Thread.CurrentThread.CurrentUICulture = lang;
+            // The scan thread shows messages too: threads that never set their own take it as well.
+            CultureInfo.DefaultThreadCurrentUICulture = lang;
             ComponentResourceManager resources = new ComponentResourceManager(frm.GetType());
 
             ApplyResourceToControl(resources, frm, lang);

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -29,6 +30,10 @@ namespace appEP4_IoT.Tests
         {
             using (var ui = new TestUi())
             {
+                // The no-device question (J7) is closed first, as a user does before using the menu.
+                TestUi.WaitForForm<Forms.FormEP3orEP4>(15);
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != ui.Form).ToList())
+                    f.Invoke(new Action(f.Close));
                 try
                 {
                     Read(ui, () => TestUi.Invoke(ui.Form, "miIngles_Click", ui.Form, EventArgs.Empty));
@@ -45,7 +50,8 @@ namespace appEP4_IoT.Tests
                 }
                 finally
                 {
-                    Read(ui, () => TestUi.Invoke(ui.Form, "saveRegistry", "LanguageNumberEP4_IoT", "1"));
+                    using (var key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\appEP4_IoT"))
+                        key.SetValue("LanguageNumberEP4_IoT", "1");
                 }
             }
         }
