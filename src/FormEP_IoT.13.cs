@@ -51,7 +51,7 @@ namespace appEP4_IoT
                     else
                         btnStatusFileSave.Enabled = false;
 
-                    pbxSensorsMode.Enabled = false;
+                    pbxSensorsMode.Enabled = true;
                 });
             }
             else

@@ -547,9 +547,7 @@ namespace appEP4_IoT
                                 tsbStatusResetTemperaturaMaximas.Enabled = true;
 
                                 //Evolution
-                                bool bMakeGraphCircular = false;
-                                // This flag is a local set to false just above, so the panel
-                                // colouring block below never runs as the code stands.
+                                bool bMakeGraphCircular = true;
                                 if (EQUIPMENT == 122 && ftFirmwareVersion >= 3f && bMakeGraphCircular)
                                 {
                                     {
