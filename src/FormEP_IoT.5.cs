@@ -273,6 +273,7 @@ namespace appEP4_IoT {
                 int iLocation = 1;
                 // All flags are cleared so that confirmations from an earlier transfer cannot
                 // count toward this one.
+                isSuccess = false;
                 bVerifyPack[0] = false;
                 bVerifyPack[1] = false;
                 bVerifyPack[2] = false;

@@ -26,10 +26,11 @@ namespace appEP4_IoT.Classes
     /// <para>Identification payload: byte 3 equipment (121 EP3, 122 EP4); 4-5, 6-7, 8-9 firmware,
     /// hardware and software versions (units, hundredths: 3, 5 = "3.05"); 10-11 password;
     /// 12-14 calibration day, month, year - 2000; 15 product code (3 or 4); 16-19 serial number.</para>
-    /// <para>Status (104): payload of 2-byte words into IArrayStatus: 0 equipment, 1 spare, 2 sensor
-    /// faults (bit 15 any, bits 0-3 sensors 1-4), 3 alarms, 4 trips, 5 countdowns, 6 fans (bit 15 set
-    /// when any bit is), 7-11 maximum S1-S4 and inside, 12-15 current S1-S4, 16 inside, 17-21 minimum;
-    /// temperatures in tenths of a degree plus 1000.</para>
+    /// <para>Status (104): payload of 16-bit words into IArrayStatus, each in 3 bytes of 7 bits, low
+    /// first, so that no byte before the end is 128 (the form cuts the reply at the first 128):
+    /// 0 equipment, 1 spare, 2 sensor faults (bit 15 any, bits 0-3 sensors 1-4), 3 alarms, 4 trips,
+    /// 5 countdowns, 6 fans (bit 15 set when any bit is), 7-11 maximum S1-S4 and inside, 12-15 current
+    /// S1-S4, 16 inside, 17-21 minimum; temperatures in tenths of a degree plus 1000.</para>
     /// </summary>
     public class ClassModule
     {
@@ -69,7 +70,7 @@ namespace appEP4_IoT.Classes
             }
             if (iCommand == 104)
                 for (int i = 0; i < IArrayStatus.Length; i++)
-                    IArrayStatus[i] = 2 * i + 1 < b[2] ? b[3 + 2 * i] + 256 * b[4 + 2 * i] : 0;
+                    IArrayStatus[i] = 3 * i + 2 < b[2] ? b[3 + 3 * i] + 128 * b[4 + 3 * i] + 16384 * b[5 + 3 * i] : 0;
             return 1;
         }
 

@@ -2,14 +2,14 @@
 """Stand-in for the EP3/EP4 IoT relay: answers, on the device side of a virtual serial link, the
 protocol written at the top of src/Classes/ClassModule.cs.
 
-    relay.py DEVICE MODEL FIRMWARE [--serial N] [--status FILE]
+    relay.py DEVICE MODEL FIRMWARE [--serial N] [--status FILE] [--refuse L,L...]
 
 MODEL is EP3 (equipment 121) or EP4 (122); FIRMWARE e.g. 3.00, 3.02, 3.05 decides the commands it
 knows (2, 21-25; from 3.01 also 26, 27; from 3.05 also 208). It keeps its parameters in memory
 (written with locations 1, 11-17, 209, read back with 2, 21-27, 208), its password (107) and its
 status (104, reset 0x6A). The status is read again from FILE (lines name=value) at each 104:
 s1 s2 s3 s4 inside (temperatures in degrees), fault alarm trip countdown (bits 0-3 = sensors 1-4),
-fan (bits 0-7)."""
+fan (bits 0-7). Writes to the locations given by --refuse are left unanswered."""
 import os, select, struct, sys, tty
 
 args = sys.argv[1:]
@@ -18,7 +18,7 @@ device, model, firmware = args[0], args[1].upper(), float(args[2])
 EQ = 121 if model == "EP3" else 122
 fw = round(firmware * 100)
 serial = int(opt.get("--serial", "1000" if EQ == 121 else "2000"))
-password = 1234
+password = 123  # 3 digits: FormPassword takes IPasswordSize = 3
 
 
 def text(s, n):
@@ -27,6 +27,10 @@ def text(s, n):
 
 def words(*v):
     return [b for x in v for b in (x & 255, x >> 8)]
+
+
+def sevenbit(*v):
+    return [b for x in v for b in (x & 127, x >> 7 & 127, x >> 14)]
 
 
 # Parameter memory by read command (a write to location L lands in the read command L + 10,
@@ -68,7 +72,7 @@ def status_payload():
         high[n] = max(high.get(n, v), v)
         low[n] = min(low.get(n, v), v)
     flags = [int(status[k]) | (0x8000 if int(status[k]) else 0) for k in ("fault", "alarm", "trip", "countdown", "fan")]
-    return words(EQ, 0, *flags, *[high[n] for n in names], *now, *[low[n] for n in names])
+    return sevenbit(EQ, 0, *flags, *[high[n] for n in names], *now, *[low[n] for n in names])
 
 
 def answer(cmd, eq, data):
@@ -91,7 +95,7 @@ def answer(cmd, eq, data):
             (high if data[0] == 2 else low)[n] = round(status[n] * 10) + 1000
         return frame(0x6A, data)
     slot = 2 if cmd == 1 else 208 if cmd == 209 else cmd + 10
-    if cmd in (1, 11, 12, 13, 14, 15, 16, 17, 209) and slot in known:
+    if cmd in (1, 11, 12, 13, 14, 15, 16, 17, 209) and slot in known and str(cmd) not in opt.get("--refuse", "").split(","):
         memory[slot][:len(data)] = data
         return frame(cmd, [EQ])
     return None
