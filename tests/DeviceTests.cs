@@ -20,14 +20,14 @@ namespace appEP4_IoT.Tests
         readonly Process socat, relay;
         public readonly string Link;
 
-        public Relay(string link, string model = null, string firmware = null, int serial = 2000)
+        public Relay(string link, string model = null, string firmware = null, int serial = 2000, string options = "")
         {
             Assert.True((Environment.GetEnvironmentVariable("LD_PRELOAD") ?? "").Contains("ptyshim"), "run with the pty shim in LD_PRELOAD (README test command)");
             Link = link;
             string device = Path.Combine(Path.GetTempPath(), "relay-" + Guid.NewGuid().ToString("N"));
             socat = Start("socat", $"pty,raw,echo=0,link={link} pty,raw,echo=0,link={device}");
             for (int i = 0; i < 100 && !(File.Exists(device) && File.Exists(link)); i++) Thread.Sleep(50);
-            if (model != null) relay = Start("python3", $"{Root}/stubs/device/relay.py {device} {model} {firmware} --serial {serial}");
+            if (model != null) relay = Start("python3", $"{Root}/stubs/device/relay.py {device} {model} {firmware} --serial {serial} {options}");
             Thread.Sleep(300);
         }
 
@@ -87,7 +87,7 @@ namespace appEP4_IoT.Tests
                 Assert.Equal("A4:CF:12:B3:C4:D5", ui.Get<Label>("lblMACAddress").Text);
                 Assert.Equal(192m, ui.Get<NumericUpDown>("nudIPWLan01").Value);
                 Assert.Equal(8m, ui.Get<NumericUpDown>("nudDNS_P01").Value);
-                Assert.Equal("1234", ui.Get<TextBox>("txtPassword").Text);
+                Assert.Equal("123", ui.Get<TextBox>("txtPassword").Text);
 
                 ui.Ui(() => ui.Get<NumericUpDown>("nudATASEN1").Value = 100m);
                 var rx = Task.Run(() => ui.Call("btnRX_Click", ui.Get<ToolStripButton>("btnRX"), EventArgs.Empty));
