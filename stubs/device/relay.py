@@ -2,14 +2,15 @@
 """Stand-in for the EP3/EP4 IoT relay: answers, on the device side of a virtual serial link, the
 protocol written at the top of src/Classes/ClassModule.cs.
 
-    relay.py DEVICE MODEL FIRMWARE [--serial N] [--status FILE] [--refuse L,L...]
+    relay.py DEVICE MODEL FIRMWARE [--serial N] [--status FILE] [--refuse C,C...]
 
 MODEL is EP3 (equipment 121) or EP4 (122); FIRMWARE e.g. 3.00, 3.02, 3.05 decides the commands it
 knows (2, 21-25; from 3.01 also 26, 27; from 3.05 also 208). It keeps its parameters in memory
 (written with locations 1, 11-17, 209, read back with 2, 21-27, 208), its password (107) and its
 status (104, reset 0x6A). The status is read again from FILE (lines name=value) at each 104:
 s1 s2 s3 s4 inside (temperatures in degrees), fault alarm trip countdown (bits 0-3 = sensors 1-4),
-fan (bits 0-7). Writes to the locations given by --refuse are left unanswered."""
+fan (bits 0-7). The commands --refuse names
+(a location written, 106 the reset...) are left unanswered."""
 import os, select, struct, sys, tty
 
 args = sys.argv[1:]
@@ -79,7 +80,7 @@ def answer(cmd, eq, data):
     global password
     if cmd not in known and cmd not in (1, 11, 12, 13, 14, 15, 16, 17, 209):
         return None
-    if cmd != 0 and eq != EQ:
+    if cmd != 0 and eq != EQ or str(cmd) in opt.get("--refuse", "").split(","):
         return None
     if cmd == 0:
         return frame(0, [EQ, fw // 100, fw % 100, 2, 0, 1, 10, password & 255, password >> 8, 20, 11, 24, 3 if EQ == 121 else 4] + list(struct.pack("<I", serial)))
@@ -95,7 +96,7 @@ def answer(cmd, eq, data):
             (high if data[0] == 2 else low)[n] = round(status[n] * 10) + 1000
         return frame(0x6A, data)
     slot = 2 if cmd == 1 else 208 if cmd == 209 else cmd + 10
-    if cmd in (1, 11, 12, 13, 14, 15, 16, 17, 209) and slot in known and str(cmd) not in opt.get("--refuse", "").split(","):
+    if cmd in (1, 11, 12, 13, 14, 15, 16, 17, 209) and slot in known:
         memory[slot][:len(data)] = data
         return frame(cmd, [EQ])
     return None
