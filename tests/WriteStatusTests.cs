@@ -32,7 +32,7 @@ namespace appEP4_IoT.Tests
             }));
         }
 
-        /// <summary>Starts an EP4 (3.05) stand-in and the program, and waits until it has read the device.</summary>
+        /// <summary>Starts the program and waits until it has found and read the stand-in.</summary>
         static TestUi Start()
         {
             var ui = new TestUi();
@@ -91,7 +91,7 @@ namespace appEP4_IoT.Tests
             {
                 File.Delete(Report(ui));
                 Task tx = Send(ui, "999");
-                CloseBox();
+                Assert.Contains(M("SenhaInvalida"), CloseBox());
                 await tx;
                 Assert.False(File.Exists(Report(ui)));
 
