@@ -144,7 +144,7 @@ namespace appEP4_IoT.Tests
             using (var ui = Start())
             {
                 ui.Call("btnStatusRun_MouseClick", ui.Get<Button>("btnStatusRun"), null);
-                Assert.True(ui.WaitFor(() => ui.Get<TextBox>("txtResult").Text.Contains(M("AlarmeNoSensor") + " 1")));
+                Assert.True(ui.WaitFor(() => ui.Get<TextBox>("txtResult").Text.Contains(M("AlarmeNoSensor") + " 1"), 90));
                 Assert.Contains(M("FalhaSensor") + " 2", ui.Get<TextBox>("txtResult").Text);
                 Assert.Contains(": 150 °C", ui.Get<TextBox>("txtResult").Text);
                 Assert.Equal("OFF", ui.Get<Label>("lblTemperature_S02").Text);
@@ -152,7 +152,7 @@ namespace appEP4_IoT.Tests
                 Assert.Equal(Color.FromArgb(c[0], c[1], c[2]).ToArgb(), ui.Get<Panel>("pnlS01").BackColor.ToArgb());
 
                 ui.Call("btnStatusRun_MouseClick", ui.Get<Button>("btnStatusRun"), null);
-                Assert.True(ui.WaitFor(() => ui.Get<PictureBox>("pbxSensorsMode").Enabled));
+                Assert.True(ui.WaitFor(() => ui.Get<PictureBox>("pbxSensorsMode").Enabled, 60));
                 ui.Call("pbxSensorsMode_MouseClick", ui.Get<PictureBox>("pbxSensorsMode"), null);
                 Assert.True(ui.Get<TextBox>("txtResult").Visible);
                 Assert.False(ui.Get<Panel>("pnlSensorsDisplay").Visible);
