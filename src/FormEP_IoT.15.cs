@@ -57,6 +57,7 @@ namespace appEP4_IoT
                     lblVersaoHardware.Text = sHardwareVersion;
                     lblVersaoSoftware.Text = sSoftwareVersion;
                     Make_Update_Layout();
+                    miFilePrint.Enabled = true;
                 }
                 else
                 {

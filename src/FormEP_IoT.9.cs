@@ -644,9 +644,9 @@ namespace appEP4_IoT
             dt = GetParameterization_Portugues_Espanhol_Ingles();
             FormReportEP4_IoT_v01 frmRep = new FormReportEP4_IoT_v01();
             frmRep.DT = dt;
-            // The language number is read from the registry: 0 is Portuguese, 1 is English and 2
-            // is Spanish.
-            frmRep.ILanguage = Convert.ToInt16(readRegistry("LanguageNumberEP4_IoT")); //0 - Português - 1 - English - 2 - Español
+            // The language number is read from the registry: 1 is Portuguese, 2 is Spanish and 3
+            // is English.
+            frmRep.ILanguage = Convert.ToInt16(readRegistry("LanguageNumberEP4_IoT")); //1 - Português - 2 - Español - 3 - English
             frmRep.DCalibragem = dCalibragem;
             // A single space stands in when no firmware version is known.
             frmRep.SVersaoFirmware = sFirmwareVersion == null ? " " : sFirmwareVersion;
