@@ -271,7 +271,7 @@ namespace appEP4_IoT
                                         // when adding wording.
                                         if (controlSub3.Text == "Ligado" || controlSub3.Text == "Conectado" || controlSub3.Text == "On") controlSub3.Text = mTR("Ligado");
                                         if (controlSub3.Text == "Desligado" || controlSub3.Text == "Apagado" || controlSub3.Text == "Off") controlSub3.Text = mTR("Desligado");
-                                        if (controlSub3.Text == "Habilitado" || controlSub3.Text == "Habilitado" || controlSub3.Text == "Enabled") controlSub3.Text = mTR("Habilitado");
+                                        if (controlSub3.Text == "Habilitado" || controlSub3.Text == "Habilitado" || controlSub3.Text == "Able") controlSub3.Text = mTR("Habilitado");
                                         if (controlSub3.Text == "Desabilitado" || controlSub3.Text == "Deshabilitado" || controlSub3.Text == "Disabled") controlSub3.Text = mTR("Desabilitado");
                                         if (controlSub3.Text == "Manual" || controlSub3.Text == "Manual" || controlSub3.Text == "Manual") controlSub3.Text = mTR("Manual");
                                         if (controlSub3.Text == "Automático" || controlSub3.Text == "Automático" || controlSub3.Text == "Automatic") controlSub3.Text = mTR("Automatico");
@@ -287,7 +287,7 @@ namespace appEP4_IoT
                                     // the two must be edited together.
                                     if (controlSub3.Text == "Ligado" || controlSub3.Text == "Conectado" || controlSub3.Text == "On") controlSub3.Text = mTR("Ligado");
                                     if (controlSub3.Text == "Desligado" || controlSub3.Text == "Apagado" || controlSub3.Text == "Off") controlSub3.Text = mTR("Desligado");
-                                    if (controlSub3.Text == "Habilitado" || controlSub3.Text == "Habilitado" || controlSub3.Text == "Enabled") controlSub3.Text = mTR("Habilitado");
+                                    if (controlSub3.Text == "Habilitado" || controlSub3.Text == "Habilitado" || controlSub3.Text == "Able") controlSub3.Text = mTR("Habilitado");
                                     if (controlSub3.Text == "Desabilitado" || controlSub3.Text == "Deshabilitado" || controlSub3.Text == "Disabled") controlSub3.Text = mTR("Desabilitado");
                                     if (controlSub3.Text == "Manual" || controlSub3.Text == "Manual" || controlSub3.Text == "Manual") controlSub3.Text = mTR("Manual");
                                     if (controlSub3.Text == "Automático" || controlSub3.Text == "Automático" || controlSub3.Text == "Automatic") controlSub3.Text = mTR("Automatico");
@@ -310,7 +310,7 @@ namespace appEP4_IoT
                                             // Keep all four copies in step.
                                             if (controlSub4.Text == "Ligado" || controlSub4.Text == "Conectado" || controlSub4.Text == "On") controlSub4.Text = mTR("Ligado");
                                             if (controlSub4.Text == "Desligado" || controlSub4.Text == "Apagado" || controlSub4.Text == "Off") controlSub4.Text = mTR("Desligado");
-                                            if (controlSub4.Text == "Habilitado" || controlSub4.Text == "Habilitado" || controlSub4.Text == "Enabled") controlSub4.Text = mTR("Habilitado");
+                                            if (controlSub4.Text == "Habilitado" || controlSub4.Text == "Habilitado" || controlSub4.Text == "Able") controlSub4.Text = mTR("Habilitado");
                                             if (controlSub4.Text == "Desabilitado" || controlSub4.Text == "Deshabilitado" || controlSub4.Text == "Disabled") controlSub4.Text = mTR("Desabilitado");
                                             if (controlSub4.Text == "Manual" || controlSub4.Text == "Manual" || controlSub4.Text == "Manual") controlSub4.Text = mTR("Manual");
                                             if (controlSub4.Text == "Automático" || controlSub4.Text == "Automático" || controlSub4.Text == "Automatic") controlSub4.Text = mTR("Automatico");
@@ -324,7 +324,7 @@ namespace appEP4_IoT
                                     {
                                         if (controlSub4.Text == "Ligado" || controlSub4.Text == "Conectado" || controlSub4.Text == "On") controlSub4.Text = mTR("Ligado");
                                         if (controlSub4.Text == "Desligado" || controlSub4.Text == "Apagado" || controlSub4.Text == "Off") controlSub4.Text = mTR("Desligado");
-                                        if (controlSub4.Text == "Habilitado" || controlSub4.Text == "Habilitado" || controlSub4.Text == "Enabled") controlSub4.Text = mTR("Habilitado");
+                                        if (controlSub4.Text == "Habilitado" || controlSub4.Text == "Habilitado" || controlSub4.Text == "Able") controlSub4.Text = mTR("Habilitado");
                                         if (controlSub4.Text == "Desabilitado" || controlSub4.Text == "Deshabilitado" || controlSub4.Text == "Disabled") controlSub4.Text = mTR("Desabilitado");
                                         if (controlSub4.Text == "Manual" || controlSub4.Text == "Manual" || controlSub4.Text == "Manual") controlSub4.Text = mTR("Manual");
                                         if (controlSub4.Text == "Automático" || controlSub4.Text == "Automático" || controlSub4.Text == "Automatic") controlSub4.Text = mTR("Automatico");
