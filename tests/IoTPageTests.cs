@@ -90,6 +90,7 @@ namespace appEP4_IoT.Tests
                 {
                     using (var ui = new TestUi())
                     {
+                        ui.CloseNoDeviceQuestion();
                         ui.Ui(() => ui.Get<RadioButton>("rdbESP_On").Checked = true);
                         ui.Call("picUpdateNetworks_Click", null, EventArgs.Empty);
                         var cmb = ui.Get<ComboBox>("cmbAvailableNetworks");

@@ -31,9 +31,7 @@ namespace appEP4_IoT.Tests
             using (var ui = new TestUi())
             {
                 // The no-device question (J7) is closed first, as a user does before using the menu.
-                TestUi.WaitForForm<Forms.FormEP3orEP4>(15);
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != ui.Form).ToList())
-                    f.Invoke(new Action(f.Close));
+                ui.CloseNoDeviceQuestion();
                 try
                 {
                     Read(ui, () => TestUi.Invoke(ui.Form, "miIngles_Click", ui.Form, EventArgs.Empty));

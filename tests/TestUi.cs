@@ -118,6 +118,17 @@ namespace appEP4_IoT.Tests
             return null;
         }
 
+        /// <summary>
+        /// Waits for the no-device question (J7) and closes it, as a user does before using the
+        /// window: while it is modal, Mono keeps the main window disabled.
+        /// </summary>
+        public void CloseNoDeviceQuestion()
+        {
+            WaitForForm<Forms.FormEP3orEP4>(15);
+            foreach (Form f in OpenForms().Where(f => f != Form))
+                f.Invoke(new Action(f.Close));
+        }
+
         private static Form[] OpenForms()
         {
             try { return Application.OpenForms.Cast<Form>().ToArray(); } catch (InvalidOperationException) { return new Form[0]; }
