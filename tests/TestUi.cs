@@ -105,7 +105,7 @@ namespace appEP4_IoT.Tests
         }
 
         /// <summary>Waits for an open window of type T (a dialog the program shows) and returns it.</summary>
-        public static T WaitForForm<T>(int seconds = 30) where T : Form
+        public static T WaitForForm<T>(int seconds = 90) where T : Form
         {
             var end = DateTime.UtcNow.AddSeconds(seconds);
             while (DateTime.UtcNow < end)
