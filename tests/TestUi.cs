@@ -147,7 +147,7 @@ namespace appEP4_IoT.Tests
                 try { f.Invoke(new Action(f.Close)); } catch (ObjectDisposedException) { } catch (InvalidOperationException) { }
             try
             {
-                if (!Form.IsDisposed) Form.Invoke(new Action(() =>
+                if (!Form.IsDisposed) Form.BeginInvoke(new Action(() =>
                 {
                     Invoke(Form, "miPRFechar_Click", Form, EventArgs.Empty);
                 }));
