@@ -82,5 +82,27 @@ namespace appEP4_IoT.Tests
                 Assert.Equal("A4:CF:12:0B:3E:7D", ui.Ui(() => Clipboard.GetText()));
             }
         }
+
+        // J16: the Calendar button shows a month calendar; hovering an RS485 group shows the help
+        // of its icon, and a click on the page title hides it.
+        [Fact]
+        public void CalendarAndRs485GroupHelp()
+        {
+            using (var ui = new TestUi())
+            {
+                ui.CloseNoDeviceQuestion();
+                ui.Form.BeginInvoke(new Action(() => TestUi.Invoke(ui.Form, "btnCC_Click", null, EventArgs.Empty)));
+                Form calendar = null;
+                Assert.True(SpinWait.SpinUntil(() => (calendar = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Controls.OfType<MonthCalendar>().Any())) != null, 60000));
+                calendar.Invoke(new Action(calendar.Close));
+
+                var help = (Control)TestUi.Member(ui.Get<ToolTip>("myToolTip"), "tooltip_window");
+                ui.Call("gpbOED_MouseHover", ui.Get<GroupBox>("gpbPAS"), EventArgs.Empty);
+                Assert.True(ui.Ui(() => help.Visible));
+                Assert.Equal(ui.Ui(() => ClassLanguages.RetornaMensagem("pbxPAS")), ui.Ui(() => help.Text));
+                ui.Call("lblSettingRS485_Click", null, EventArgs.Empty);
+                Assert.False(ui.Ui(() => help.Visible));
+            }
+        }
     }
 }
