@@ -150,5 +150,18 @@ namespace appEP4_IoT.Tests
                 Assert.Equal(-1, cm.CheckTheSerialPorts(link, 57600, 500, 0, 0, 1));
             Assert.Equal(-1, cm.CheckTheSerialPorts(link, 57600, 500, 0, 0, 1));
         }
+
+        // The rule every read value rests on: raw = value x 10^decimals + plus within the device's
+        // limits; a raw value outside them gives the control's default.
+        [Fact]
+        public void OutOfRangeRawValueGivesTheDefault()
+        {
+            var chk = new ClassCheckTheValuesOfTheVariables();
+            var nud = new NumericUpDown();
+            Assert.Equal(85.0m, chk.CheckTheValuesOfTheVariables(nud, 1010, 3000, 1, 0.1M, 1000, 1850, 2400));
+            Assert.Equal(1, nud.DecimalPlaces);
+            Assert.Equal(140.0m, chk.CheckTheValuesOfTheVariables(nud, 1010, 3000, 1, 0.1M, 1000, 3001, 2400));
+            Assert.Equal(140.0m, chk.CheckTheValuesOfTheVariables(nud, 1010, 3000, 1, 0.1M, 1000, 1009, 2400));
+        }
     }
 }
