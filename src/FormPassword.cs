@@ -39,9 +39,10 @@ namespace appEP4_IoT
                 MessageBox.Show(ClassLanguages.RetornaMensagem("Digite3DigitosParaASenha"), Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            if (txtSenha.Text != (SSenha ?? "").PadLeft(IPasswordSize, '0'))
+            bool bMatch = txtSenha.Text == (SSenha ?? "").PadLeft(IPasswordSize, '0');
+            if (!bMatch)
                 MessageBox.Show(ClassLanguages.RetornaMensagem("SenhaInvalida"), Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-            DialogResult = txtSenha.Text == (SSenha ?? "").PadLeft(IPasswordSize, '0') ? DialogResult.OK : DialogResult.Cancel;
+            DialogResult = bMatch ? DialogResult.OK : DialogResult.Cancel;
         }
     }
 }
