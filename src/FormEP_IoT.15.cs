@@ -56,6 +56,8 @@ namespace appEP4_IoT
                     lblVersaoFirmware.Text = sFirmwareVersion;
                     lblVersaoHardware.Text = sHardwareVersion;
                     lblVersaoSoftware.Text = sSoftwareVersion;
+                    // The status page needs a relay (mode 1); Make_Update_Layout turns it off in mode 0.
+                    btnPage06.Enabled = iModoExecucao == 1;
                     Make_Update_Layout();
                     miFilePrint.Enabled = true;
                 }

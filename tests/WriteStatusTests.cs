@@ -143,6 +143,10 @@ namespace appEP4_IoT.Tests
             using (new Relay("/dev/ttyUSB0", "EP4", "3.05", options: "--status " + status))
             using (var ui = Start())
             {
+                // The status page is reached through its button, which a relay enables.
+                Assert.True(ui.WaitFor(() => ui.Get<Button>("btnPage06").Enabled));
+                ui.Call("btnPage06_MouseDown", ui.Get<Button>("btnPage06"), new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                Assert.Equal(6, ui.Get<int>("iWhatButton"));
                 ui.Call("btnStatusRun_MouseClick", ui.Get<Button>("btnStatusRun"), null);
                 Assert.True(ui.WaitFor(() => ui.Get<TextBox>("txtResult").Text.Contains(M("AlarmeNoSensor") + " 1"), 90));
                 Assert.Contains(M("FalhaSensor") + " 2", ui.Get<TextBox>("txtResult").Text);
