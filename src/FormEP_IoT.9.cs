@@ -592,7 +592,7 @@ namespace appEP4_IoT
                             CultureInfo culture = new CultureInfo("en-us");
 
                             StreamWriter w = new StreamWriter(sfd.FileName, true);
-                            w.Write(iEquipment.ToString() + "\r\n");
+                            w.Write(EQUIPMENT.ToString() + "\r\n");
                             w.Write(dCalibragem.ToShortDateString() + "\r\n");
                             w.Write(sFirmwareVersion + "\r\n");
                             w.Write(sHardwareVersion + "\r\n");
