@@ -245,6 +245,8 @@ namespace appEP4_IoT
                 pnlBorder.BorderStyle = BorderStyle.None;
                 System.Threading.Thread.Sleep(500);
             }
+            // A new border style makes the panel anew over the address (Mono): the address goes back on top.
+            lblMACAddress.BringToFront();
         }
         #endregion
 
@@ -367,6 +369,11 @@ namespace appEP4_IoT
             myToolTip.SetToolTip(pnlFlagSpain, mTR("LanguageToolTipSpain"));
             myToolTip.SetToolTip(pnlFlagUSA, mTR("LanguageToolTipUSA"));
             tsslblVersion.Text = mTR("VersaoSoftware") + PublishVersion;
+            // ChangeCulture applies properties only: the paper list and this help come from the
+            // form's resources in the new culture here.
+            var resources = new System.ComponentModel.ComponentResourceManager(typeof(FormEP_IoT));
+            for (int i = 0; i < cmbAgingPaper.Items.Count; i++) cmbAgingPaper.Items[i] = resources.GetString("cmbAgingPaper.Items" + (i > 0 ? i.ToString() : ""));
+            myToolTip.SetToolTip(pbxHOT, resources.GetString("pbxHOT.ToolTip"));
             
         }
 

@@ -60,6 +60,8 @@ namespace appEP4_IoT
                 frm.StartPosition = FormStartPosition.CenterParent;
                 frm.AutoSize = true;
                 frm.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+                // Under Mono the calendar draws no days in the default 8.25 pt font here; 8 pt looks the same.
+                frm.Font = new Font(frm.Font.FontFamily, 8f);
                 frm.Controls.Add(new MonthCalendar());
                 frm.ShowDialog(this);
             }

@@ -37,6 +37,9 @@ namespace appEP4_IoT.Tests
                     Read(ui, () => TestUi.Invoke(ui.Form, "miIngles_Click", ui.Form, EventArgs.Empty));
                     Assert.Equal("Files", Text(ui, "toolStripMenuItem2"));
                     Assert.Equal("Sensors and display setup", Text(ui, "btnPage01"));
+                    Assert.Equal("Aging", Text(ui, "btnPage08"));
+                    Assert.Equal("Kraft paper", Read(ui, () => ui.Get<ComboBox>("cmbAgingPaper").Items[0]));
+                    Assert.StartsWith("Sensors that go", Read(ui, () => ui.Get<ToolTip>("myToolTip").GetToolTip(ui.Get<PictureBox>("pbxHOT"))));
                     Assert.Equal("Warning", Read(ui, () => ClassLanguages.RetornaMensagem("Atencao")));
                     Assert.Equal("3", Read(ui, () => (string)TestUi.Invoke(ui.Form, "readRegistry", "LanguageNumberEP4_IoT")));
 
@@ -44,6 +47,8 @@ namespace appEP4_IoT.Tests
                     Assert.Equal("Abrir archivos", Text(ui, "miFileOpen"));
                     Assert.Equal("Configuración de sensores y display", Text(ui, "btnPage01"));
                     Assert.Equal("Deshabilitado", Text(ui, "rdbOff_SEN1"));
+                    Assert.Equal("Envejecimiento", Text(ui, "btnPage08"));
+                    Assert.Equal("Papel kraft", Read(ui, () => ui.Get<ComboBox>("cmbAgingPaper").Items[0]));
                     Assert.Equal("2", Read(ui, () => (string)TestUi.Invoke(ui.Form, "readRegistry", "LanguageNumberEP4_IoT")));
                 }
                 finally
@@ -71,15 +76,36 @@ namespace appEP4_IoT.Tests
             }
         }
 
-        // J15: the copy icon puts the MAC address on the clipboard.
+        // Pixels of this area that are of a text colour: dark red, black, or the grey of a window that
+        // a modal dialog disables (not the panels' yellow or white, nor a calendar's red or blue marks).
+        static int DarkPixels(Func<Rectangle> area, Func<Rectangle, Bitmap> take)
+        {
+            Rectangle r = area();
+            using (Bitmap bmp = take(r))
+                return Enumerable.Range(0, r.Width * r.Height).Select(i => bmp.GetPixel(i % r.Width, i / r.Width)).Count(p => p.R < 160 && p.G < 160 && p.B < 160);
+        }
+
+        static Bitmap Screen(Rectangle r)
+        {
+            var bmp = new Bitmap(r.Width, r.Height);
+            using (var g = Graphics.FromImage(bmp)) g.CopyFromScreen(r.Location, Point.Empty, r.Size);
+            return bmp;
+        }
+
+        // J15: the copy icon puts the MAC address on the clipboard; the whole address fits beside
+        // the icon and still shows after the border blink.
         [Fact]
         public void CopyIconPutsMacOnClipboard()
         {
             using (var ui = new TestUi())
             {
-                ui.Ui(() => ui.Get<Label>("lblMACAddress").Text = "A4:CF:12:0B:3E:7D");
-                ui.Call("pbxCPY_Click", ui.Get<PictureBox>("pbxCPY"), EventArgs.Empty);
+                Label mac = ui.Get<Label>("lblMACAddress");
+                PictureBox icon = ui.Get<PictureBox>("pbxCPY");
+                ui.Ui(() => { mac.Text = "A4:CF:12:0B:3E:7D"; TestUi.Invoke(ui.Form, "MakeChangeTheSizeOfTheIDPanel", false, true); });
+                Assert.True(ui.Ui(() => mac.PreferredWidth <= mac.Width && !mac.Bounds.IntersectsWith(icon.Bounds)), "the whole address beside the icon");
+                ui.Call("pbxCPY_Click", icon, EventArgs.Empty);
                 Assert.Equal("A4:CF:12:0B:3E:7D", ui.Ui(() => Clipboard.GetText()));
+                Assert.True(ui.WaitFor(() => DarkPixels(() => mac.RectangleToScreen(mac.ClientRectangle), Screen) > 30, 10), "the address is shown");
             }
         }
 
@@ -94,6 +120,16 @@ namespace appEP4_IoT.Tests
                 ui.Form.BeginInvoke(new Action(() => TestUi.Invoke(ui.Form, "btnCC_Click", null, EventArgs.Empty)));
                 Form calendar = null;
                 Assert.True(SpinWait.SpinUntil(() => (calendar = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Controls.OfType<MonthCalendar>().Any())) != null, 60000));
+                // The dialog holds its calendar, and the calendar draws its days (the rows
+                // between the day names and the "today" line).
+                MonthCalendar month = calendar.Controls.OfType<MonthCalendar>().Single();
+                Assert.True((bool)calendar.Invoke(new Func<bool>(() => calendar.ClientRectangle.Contains(month.Bounds))));
+                Assert.True((int)calendar.Invoke(new Func<int>(() => DarkPixels(() => new Rectangle(0, month.Height * 2 / 5, month.Width, month.Height * 2 / 5), r =>
+                {
+                    var bmp = new Bitmap(month.Width, month.Height);
+                    month.DrawToBitmap(bmp, new Rectangle(Point.Empty, month.Size));
+                    return bmp.Clone(r, bmp.PixelFormat);
+                }))) > 30, "the days are drawn");
                 calendar.Invoke(new Action(calendar.Close));
 
                 var help = (Control)TestUi.Member(ui.Get<ToolTip>("myToolTip"), "tooltip_window");
