@@ -76,13 +76,13 @@ namespace appEP4_IoT.Tests
             }
         }
 
-        // Pixels of this area that are of a text colour: dark red, black, or the grey of a window that
-        // a modal dialog disables (not the panels' yellow or white, nor a calendar's red or blue marks).
-        static int DarkPixels(Func<Rectangle> area, Func<Rectangle, Bitmap> take)
+        // Pixels of this picture (disposed here) that are of a text colour: dark red, black, or the
+        // grey of a window that a modal dialog disables (not the panels' yellow or white, nor a
+        // calendar's red or blue marks).
+        static int DarkPixels(Bitmap bmp)
         {
-            Rectangle r = area();
-            using (Bitmap bmp = take(r))
-                return Enumerable.Range(0, r.Width * r.Height).Select(i => bmp.GetPixel(i % r.Width, i / r.Width)).Count(p => p.R < 160 && p.G < 160 && p.B < 160);
+            using (bmp)
+                return Enumerable.Range(0, bmp.Width * bmp.Height).Select(i => bmp.GetPixel(i % bmp.Width, i / bmp.Width)).Count(p => p.R < 160 && p.G < 160 && p.B < 160);
         }
 
         static Bitmap Screen(Rectangle r)
@@ -105,7 +105,7 @@ namespace appEP4_IoT.Tests
                 Assert.True(ui.Ui(() => mac.PreferredWidth <= mac.Width && !mac.Bounds.IntersectsWith(icon.Bounds)), "the whole address beside the icon");
                 ui.Call("pbxCPY_Click", icon, EventArgs.Empty);
                 Assert.Equal("A4:CF:12:0B:3E:7D", ui.Ui(() => Clipboard.GetText()));
-                Assert.True(ui.WaitFor(() => DarkPixels(() => mac.RectangleToScreen(mac.ClientRectangle), Screen) > 30, 10), "the address is shown");
+                Assert.True(ui.WaitFor(() => DarkPixels(Screen(mac.RectangleToScreen(mac.ClientRectangle))) > 30, 10), "the address is shown");
             }
         }
 
@@ -124,12 +124,14 @@ namespace appEP4_IoT.Tests
                 // between the day names and the "today" line).
                 MonthCalendar month = calendar.Controls.OfType<MonthCalendar>().Single();
                 Assert.True((bool)calendar.Invoke(new Func<bool>(() => calendar.ClientRectangle.Contains(month.Bounds))));
-                Assert.True((int)calendar.Invoke(new Func<int>(() => DarkPixels(() => new Rectangle(0, month.Height * 2 / 5, month.Width, month.Height * 2 / 5), r =>
+                Assert.True((int)calendar.Invoke(new Func<int>(() =>
                 {
-                    var bmp = new Bitmap(month.Width, month.Height);
-                    month.DrawToBitmap(bmp, new Rectangle(Point.Empty, month.Size));
-                    return bmp.Clone(r, bmp.PixelFormat);
-                }))) > 30, "the days are drawn");
+                    using (var bmp = new Bitmap(month.Width, month.Height))
+                    {
+                        month.DrawToBitmap(bmp, new Rectangle(Point.Empty, month.Size));
+                        return DarkPixels(bmp.Clone(new Rectangle(0, month.Height * 2 / 5, month.Width, month.Height * 2 / 5), bmp.PixelFormat));
+                    }
+                })) > 30, "the days are drawn");
                 calendar.Invoke(new Action(calendar.Close));
 
                 var help = (Control)TestUi.Member(ui.Get<ToolTip>("myToolTip"), "tooltip_window");
