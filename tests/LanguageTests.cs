@@ -99,6 +99,7 @@ namespace appEP4_IoT.Tests
         {
             using (var ui = new TestUi())
             {
+                ui.CloseNoDeviceQuestion();
                 Label mac = ui.Get<Label>("lblMACAddress");
                 PictureBox icon = ui.Get<PictureBox>("pbxCPY");
                 ui.Ui(() => { mac.Text = "A4:CF:12:0B:3E:7D"; TestUi.Invoke(ui.Form, "MakeChangeTheSizeOfTheIDPanel", false, true); });
