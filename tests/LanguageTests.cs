@@ -76,9 +76,8 @@ namespace appEP4_IoT.Tests
             }
         }
 
-        // Pixels of this picture (disposed here) that are of a text colour: dark red, black, or the
-        // grey of a window that a modal dialog disables (not the panels' yellow or white, nor a
-        // calendar's red or blue marks).
+        // Pixels of this picture (disposed here) that are of a text colour: dark red or black (not
+        // the panels' yellow or white, nor a calendar's red or blue marks).
         static int DarkPixels(Bitmap bmp)
         {
             using (bmp)
