@@ -365,10 +365,9 @@ namespace appEP4_IoT
                             // the two last year digits there, as in "dd/MM/yyyy".
                             c29 = (c29 > 0 && c29 < 99) ? c29 : (Convert.ToInt16(DateTime.Now.ToShortDateString().Substring(8, 2))); // ano
 
-                            // The text is built in day/month/year order and parsed with the
-                            // current culture. A culture whose pattern puts the month first would
-                            // read the day and month swapped, or throw.
-                            dtpManufacturingDate.Value = Convert.ToDateTime(c27.ToString() + "/" + c28.ToString() + "/" + c29.ToString());
+                            // The text is built in day/month/year order and parsed in that order
+                            // (pt-BR), whatever the current culture.
+                            dtpManufacturingDate.Value = Convert.ToDateTime(c27.ToString() + "/" + c28.ToString() + "/" + c29.ToString(), System.Globalization.CultureInfo.GetCultureInfo("pt-BR"));
                             // The enabled flag is bit 0 of index 29. The table must hold at least
                             // 30 rows with MP 26.
                             rdbEnabled.Checked = Convert.ToString(Convert.ToInt64(dvCMD16_26[29]["VL"]), 2).ToString().PadLeft(8, '0').Substring(7, 1) == "1" ? true : false;
