@@ -480,7 +480,7 @@ namespace appEP4_IoT
 
             if (iAux == 3)
             {
-                sfd.Filter = mTR("ArquivosEP3_IoT_JSON") + "|" + mTR("ArquivosEP3_IoT");
+                sfd.Filter = mTR("ArquivosEP3_IoT_JSON");
                 if (!Directory.Exists(readRegistry("Path") + "\\EP3_IoT"))
                     Directory.CreateDirectory(readRegistry("Path") + "\\EP3_IoT");
                 sfd.InitialDirectory = readRegistry("Path") + "\\EP3_IoT";
@@ -488,7 +488,7 @@ namespace appEP4_IoT
 
             if (iAux == 4)
             {
-                sfd.Filter = mTR("ArquivosEP4_IoT_JSON") + "|" + mTR("ArquivosEP4_IoT");
+                sfd.Filter = mTR("ArquivosEP4_IoT_JSON");
                 if (!Directory.Exists(readRegistry("Path") + "\\EP4_IoT"))
                     Directory.CreateDirectory(readRegistry("Path") + "\\EP4_IoT");
                 sfd.InitialDirectory = readRegistry("Path") + "\\EP4_IoT";

@@ -56,9 +56,8 @@ namespace appEP4_IoT.Tests
             return text;
         }
 
-        // Runs a File menu handler as a click does and answers its file dialog with this name
-        // (and this file type, 1 JSON, 2 the line format).
-        static void FileMenu(TestUi ui, string item, string path, int type = 1)
+        // Runs a File menu handler as a click does and answers its file dialog with this name.
+        static void FileMenu(TestUi ui, string item, string path)
         {
             ToolStripMenuItem mi = ui.Get<ToolStripMenuItem>(item);
             ui.Form.BeginInvoke((Action)(() => TestUi.Invoke(ui.Form, item + "_Click", mi, EventArgs.Empty)));
@@ -66,7 +65,6 @@ namespace appEP4_IoT.Tests
             var fd = (FileDialog)Field(dlg, dlg.GetType(), "owner");
             dlg.Invoke((Action)(() =>
             {
-                ((ComboBox)Field(fd, typeof(FileDialog), "fileTypeComboBox")).SelectedIndex = type - 1;
                 ((ComboBox)Field(fd, typeof(FileDialog), "fileNameComboBox")).Text = path;
                 ((Button)Field(fd, typeof(FileDialog), "openSaveButton")).PerformClick();
             }));
@@ -79,7 +77,8 @@ namespace appEP4_IoT.Tests
             return Path.Combine(Dir, name);
         }
 
-        // J7: no device, the user picks EP4: the EP4 sample's values fill the pages.
+        // J7: no device, the user picks EP4: the EP4 sample's values fill the pages, the
+        // manufacturing date (day 10, month 9, year 24) day/month/year.
         [Fact]
         public void NoDeviceEp4SampleIsShown()
         {
@@ -90,6 +89,8 @@ namespace appEP4_IoT.Tests
                 Assert.Equal(130.0m, ui.Get<NumericUpDown>("nudATASEN1").Value);
                 Assert.Equal("EP4-IoT", ui.Get<TextBox>("txtWiFiUser").Text);
                 Assert.Equal(8m, ui.Get<NumericUpDown>("nudDNS_P01").Value);
+                DateTimePicker made = ui.Get<DateTimePicker>("dtpManufacturingDate");
+                Assert.Equal("10/09/2024", ui.Ui(() => made.Text));
             }
         }
 
@@ -114,12 +115,11 @@ namespace appEP4_IoT.Tests
             }
         }
 
-        // J9 then J8 in the line format, from a connected EP3: the file starts with its equipment
-        // number and opens again with the saved values. J8 rules: an empty file and a file of a
-        // model this program does not configure are refused with their messages, the shown
-        // values kept; a file of the older line format loads, its versions in their places.
+        // J8 with a connected EP3: an empty file and a file of a model this program does not
+        // configure are refused with their messages, the shown values kept; a file of the older
+        // line format loads, its versions in their places.
         [Fact]
-        public void LineFormatFromRelayReopensOtherFilesRefusedOrLoaded()
+        public void EmptyOrOtherModelFileRefusedOldLineFormatLoads()
         {
             using (new Relay("/dev/ttyUSB0", "EP3", "3.00"))
             using (var ui = new TestUi())
@@ -127,17 +127,7 @@ namespace appEP4_IoT.Tests
                 Assert.Equal(Msg("TransmissaoSucessoRecebida"), CloseMessage().Trim());
                 Assert.True(ui.WaitFor(() => ui.Get<bool>("bDataLoaded")));
                 Assert.False(ui.Get<Button>("btnPage02").Enabled, "EP3 layout");
-                string path = Path.Combine(Directory.CreateDirectory(Dir).FullName, "lines.E3I");
                 ui.Ui(() => ui.Get<NumericUpDown>("nudATASEN1").Value = 130.0m);
-                FileMenu(ui, "miFileSave", path, 2);
-                Assert.Contains(Msg("FoiGravado"), CloseMessage());
-                Assert.Equal("121", File.ReadLines(path).First());
-
-                ui.Ui(() => ui.Get<NumericUpDown>("nudATASEN1").Value = 100m);
-                FileMenu(ui, "miFileOpen", path);
-                Assert.Equal(Msg("TransmissaoSucessoRecebida"), CloseMessage().Trim());
-                Assert.Equal(130.0m, ui.Get<NumericUpDown>("nudATASEN1").Value);
-                Assert.Equal("3.00", ui.Get<string>("sFirmwareVersion"));
 
                 FileMenu(ui, "miFileOpen", Write("empty.E3I", ""));
                 Assert.Contains(Msg("OArquivoEstaVazio"), CloseMessage());
