@@ -76,7 +76,7 @@ namespace appEP4_IoT.Tests
                 Assert.Equal("2.00", ui.Get<Label>("lblVersaoHardware").Text);
                 Assert.Equal("1.10", ui.Get<Label>("lblVersaoSoftware").Text);
                 Assert.Equal(new DateTime(2024, 11, 20).ToShortDateString(), ui.Get<Label>("lblDataCalibragem").Text);
-                Assert.Equal("4", ui.Get<string>("sProductCode"));
+                Assert.Equal("400000", ui.Get<string>("sProductCode"));
                 Assert.Contains("/dev/ttyUSB0", ui.Get<ToolStripStatusLabel>("tsslblCOM").Text);
                 Assert.Equal(85.0m, ui.Get<NumericUpDown>("nudATASEN1").Value);
                 Assert.Equal(502m, ui.Get<NumericUpDown>("nudCommPort").Value);

@@ -25,7 +25,8 @@ namespace appEP4_IoT.Classes
     /// Command 0 is answered whatever byte 3 holds; other commands only by the equipment named there.</para>
     /// <para>Identification payload: byte 3 equipment (121 EP3, 122 EP4); 4-5, 6-7, 8-9 firmware,
     /// hardware and software versions (units, hundredths: 3, 5 = "3.05"); 10-11 password;
-    /// 12-14 calibration day, month, year - 2000; 15 product code (3 or 4); 16-19 serial number.</para>
+    /// 12-14 calibration day, month, year - 2000; 15 product code / 100000 (3 or 4: "300000" or
+    /// "400000", as in the parameter files); 16-19 serial number.</para>
     /// <para>Status (104): payload of 16-bit words into IArrayStatus, each in 3 bytes of 7 bits, low
     /// first, so that no byte before the end is 128 (the form cuts the reply at the first 128):
     /// 0 equipment, 1 spare, 2 sensor faults (bit 15 any, bits 0-3 sensors 1-4), 3 alarms, 4 trips,
@@ -65,7 +66,7 @@ namespace appEP4_IoT.Classes
                 SVersaoSoftware = b[8] + "." + b[9].ToString("00");
                 SPassword = (b[10] + 256 * b[11]).ToString();
                 DCalibragem = new DateTime(2000 + b[14], b[13], b[12]);
-                SProductCode = b[15].ToString();
+                SProductCode = (b[15] * 100000).ToString();
                 INumeroSerie = BitConverter.ToUInt32(b, 16);
             }
             if (iCommand == 104)
