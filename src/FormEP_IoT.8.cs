@@ -178,18 +178,14 @@ namespace appEP4_IoT
 
                                 }
 
-                                // Unlike the fault word, the alarm, shutdown, countdown and fan
-                                // words are not padded. Substring(15, 1) only reaches bit 0 when
-                                // the binary string is exactly 16 characters long, which means bit
-                                // 15 must be set. With any shorter string, the character indexes
-                                // point at different bits or throw, and the exception is logged by
-                                // the catch below.
+                                // Like the fault word, the alarm, shutdown, countdown and fan
+                                // words are padded to 16 binary digits, so index 15 is bit 0
+                                // whether bit 15 is set or not.
                                 iEpoch = Convert.ToInt32(cm.IArrayStatus[3]);
-                                string strAlarmStatus = Convert.ToString(iEpoch, 2);
+                                string strAlarmStatus = Convert.ToString(iEpoch, 2).PadLeft(16, '0');
                                 txtResult.Text += (mTR("StatusDeAlarmes") ?? "").PadRight(70, '.') + ": ";
-                                // Zero is the only value whose binary string is "0", so this
-                                // branch means no alarms and hides all four bell icons.
-                                if (strAlarmStatus == "0")
+                                // Zero means no alarms and hides all four bell icons.
+                                if (iEpoch == 0)
                                 {
                                     this.txtResult.Text += mTR("SemAlarmes") + Environment.NewLine;
                                     pbxAlarm_S01.Invoke(new Action(() => pbxAlarm_S01.Visible = false));
@@ -248,13 +244,13 @@ namespace appEP4_IoT
                                 }
 
                                 iEpoch = Convert.ToInt32(cm.IArrayStatus[4]);
-                                // The shutdown word is read with the same unpadded indexing as the
+                                // The shutdown word is read with the same padded indexing as the
                                 // alarm word.
-                                string strDesligamento = Convert.ToString(iEpoch, 2);
+                                string strDesligamento = Convert.ToString(iEpoch, 2).PadLeft(16, '0');
                                 txtResult.Text += (mTR("StatusDeDesligamento") ?? "").PadRight(70, '.') + ": ";
                                 // No shutdown also hides the countdown icons here. The countdown
                                 // section below then decides them again from its own word.
-                                if (strDesligamento == "0")
+                                if (iEpoch == 0)
                                 {
                                     this.txtResult.Text += mTR("SemDesligamento") + Environment.NewLine;
                                     pbxTurnOn_S01.Invoke(new Action(() => pbxTurnOn_S01.Visible = false));
@@ -337,9 +333,9 @@ namespace appEP4_IoT
                                 iEpoch = Convert.ToInt32(cm.IArrayStatus[5]);
                                 // The countdown word follows the same rule as the shutdown word:
                                 // bit 15 gates the per-sensor bits 0 to 3.
-                                string strCountDown = Convert.ToString(iEpoch, 2);
+                                string strCountDown = Convert.ToString(iEpoch, 2).PadLeft(16, '0');
                                 txtResult.Text += (mTR("StatusDeContagemParaDesligamento") ?? "").PadRight(70, '.') + ": ";
-                                if (strCountDown == "0")
+                                if (iEpoch == 0)
                                 {
                                     this.txtResult.Text += mTR("SemContagem") + Environment.NewLine;
                                     pbxCountDown_S01.Invoke(new Action(() => pbxCountDown_S01.Visible = false));
@@ -405,9 +401,9 @@ namespace appEP4_IoT
                                 if (sProductCode.Substring(0, 1) == "4")
                                 {
                                     iEpoch = Convert.ToInt32(cm.IArrayStatus[6]);
-                                    string strVentilacao = Convert.ToString(iEpoch, 2);
+                                    string strVentilacao = Convert.ToString(iEpoch, 2).PadLeft(16, '0');
                                     txtResult.Text += (mTR("AcionamentoDo1GrupoDeVentilacao") ?? "").PadRight(70, '.') + ": ";
-                                    if (strVentilacao == "0")
+                                    if (iEpoch == 0)
                                     {
                                         this.txtResult.Text += mTR("SemAcionamento") + Environment.NewLine;
                                         pbxFan_S01.Invoke(new Action(() => pbxFan_S01.Visible = false));
@@ -751,12 +747,12 @@ namespace appEP4_IoT
                                     }
                                 }
                             }
-                            else if (e != 1 && bytes != 0)
-                            {
-                                string str = mTR("OAplicativoTentouVariasTransmissoes"); //"O aplicativo tentou realizar várias transmissões para o equipamento, porém";
-                                str += "\n\n     " + mTR("NenhumSucesso"); //"nenhum sucesso teve êxito";
-                                MessageBox.Show("     " + str, mTR("Atencao") + " - E4", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                            }
+                        }
+                        else if (e != 1 && bytes != 0)
+                        {
+                            string str = mTR("OAplicativoTentouVariasTransmissoes"); //"O aplicativo tentou realizar várias transmissões para o equipamento, porém";
+                            str += "\n\n     " + mTR("NenhumSucesso"); //"nenhum sucesso teve êxito";
+                            MessageBox.Show("     " + str, mTR("Atencao") + " - E4", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                     }
                 });
@@ -764,8 +760,10 @@ namespace appEP4_IoT
             catch (Exception er)
             {
                 // The exception is logged under this method's name, and the method then returns
-                // without any message to the user.
+                // without any message to the user. The copy of the last words is cleared, so the
+                // next poll builds the report again.
                 cm.Make_Exception_Log_Save(MethodBase.GetCurrentMethod().Name, er.ToString());
+                Array.Clear(iArrayStatusReminder, 0, iArrayStatusReminder.Length);
                 return;
             }
             finally

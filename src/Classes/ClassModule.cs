@@ -29,8 +29,9 @@ namespace appEP4_IoT.Classes
     /// "400000", as in the parameter files); 16-19 serial number.</para>
     /// <para>Status (104): payload of 16-bit words into IArrayStatus, each in 3 bytes of 7 bits, low
     /// first, so that no byte before the end is 128 (the form cuts the reply at the first 128):
-    /// 0 equipment, 1 spare, 2 sensor faults (bit 15 any, bits 0-3 sensors 1-4), 3 alarms, 4 trips,
-    /// 5 countdowns, 6 fans (bit 15 set when any bit is), 7-11 maximum S1-S4 and inside, 12-15 current
+    /// 0 equipment, 1 spare, 2 sensor faults, 3 alarms, 4 trips, 5 countdowns (bits 0-3 sensors 1-4;
+    /// faults, trips and countdowns also set bit 15 when any is), 6 fans (bits 0-3 sensors 1-4, 4-7
+    /// the cause), 7-11 maximum S1-S4 and inside, 12-15 current
     /// S1-S4, 16 inside, 17-21 minimum; temperatures in tenths of a degree plus 1000.</para>
     /// </summary>
     public class ClassModule

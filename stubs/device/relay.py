@@ -72,7 +72,8 @@ def status_payload():
     for n, v in zip(names, now):
         high[n] = max(high.get(n, v), v)
         low[n] = min(low.get(n, v), v)
-    flags = [int(status[k]) | (0x8000 if int(status[k]) else 0) for k in ("fault", "alarm", "trip", "countdown", "fan")]
+    # Faults, trips and countdowns also set bit 15 when any of their bits is set; alarms and fans do not.
+    flags = [int(status[k]) | (0x8000 if int(status[k]) and k in ("fault", "trip", "countdown") else 0) for k in ("fault", "alarm", "trip", "countdown", "fan")]
     return sevenbit(EQ, 0, *flags, *[high[n] for n in names], *now, *[low[n] for n in names])
 
 
