@@ -401,17 +401,17 @@ namespace appEP4_IoT
 
             // The same 1-based row number minus one selects the row in the command table, so that
             // table needs at least as many rows as dt will hold. Otherwise the indexer throws. The
-            // value is stored as Int16, so an iValue above 32767 or below -32768 throws
-            // OverflowException. Any iPart not listed writes to no table.
-            if (iPart == 01) ds.Tables["dtCMD01_02"].Rows[Convert.ToInt16(dtRow[0]) - 1]["VL"] = Convert.ToInt16(dtRow[4]);
-            if (iPart == 11) ds.Tables["dtCMD11_21"].Rows[Convert.ToInt16(dtRow[0]) - 1]["VL"] = Convert.ToInt16(dtRow[4]);
-            if (iPart == 12) ds.Tables["dtCMD12_22"].Rows[Convert.ToInt16(dtRow[0]) - 1]["VL"] = Convert.ToInt16(dtRow[4]);
-            if (iPart == 13) ds.Tables["dtCMD13_23"].Rows[Convert.ToInt16(dtRow[0]) - 1]["VL"] = Convert.ToInt16(dtRow[4]);
-            if (iPart == 14) ds.Tables["dtCMD14_24"].Rows[Convert.ToInt16(dtRow[0]) - 1]["VL"] = Convert.ToInt16(dtRow[4]);
-            if (iPart == 15) ds.Tables["dtCMD15_25"].Rows[Convert.ToInt16(dtRow[0]) - 1]["VL"] = Convert.ToInt16(dtRow[4]);
-            if (iPart == 16) ds.Tables["dtCMD16_26"].Rows[Convert.ToInt16(dtRow[0]) - 1]["VL"] = Convert.ToInt16(dtRow[4]);
-            if (iPart == 17) ds.Tables["dtCMD17_27"].Rows[Convert.ToInt16(dtRow[0]) - 1]["VL"] = Convert.ToInt16(dtRow[4]);
-            if (iPart == 209) ds.Tables["dtCMD208_209"].Rows[Convert.ToInt16(dtRow[0]) - 1]["VL"] = Convert.ToInt16(dtRow[4]);
+            // value is stored as Int32, so a 2- or 4-byte value above 32767 fits. Any iPart not
+            // listed writes to no table.
+            if (iPart == 01) ds.Tables["dtCMD01_02"].Rows[Convert.ToInt16(dtRow[0]) - 1]["VL"] = Convert.ToInt32(dtRow[4]);
+            if (iPart == 11) ds.Tables["dtCMD11_21"].Rows[Convert.ToInt16(dtRow[0]) - 1]["VL"] = Convert.ToInt32(dtRow[4]);
+            if (iPart == 12) ds.Tables["dtCMD12_22"].Rows[Convert.ToInt16(dtRow[0]) - 1]["VL"] = Convert.ToInt32(dtRow[4]);
+            if (iPart == 13) ds.Tables["dtCMD13_23"].Rows[Convert.ToInt16(dtRow[0]) - 1]["VL"] = Convert.ToInt32(dtRow[4]);
+            if (iPart == 14) ds.Tables["dtCMD14_24"].Rows[Convert.ToInt16(dtRow[0]) - 1]["VL"] = Convert.ToInt32(dtRow[4]);
+            if (iPart == 15) ds.Tables["dtCMD15_25"].Rows[Convert.ToInt16(dtRow[0]) - 1]["VL"] = Convert.ToInt32(dtRow[4]);
+            if (iPart == 16) ds.Tables["dtCMD16_26"].Rows[Convert.ToInt16(dtRow[0]) - 1]["VL"] = Convert.ToInt32(dtRow[4]);
+            if (iPart == 17) ds.Tables["dtCMD17_27"].Rows[Convert.ToInt16(dtRow[0]) - 1]["VL"] = Convert.ToInt32(dtRow[4]);
+            if (iPart == 209) ds.Tables["dtCMD208_209"].Rows[Convert.ToInt16(dtRow[0]) - 1]["VL"] = Convert.ToInt32(dtRow[4]);
 
             return dtRow;
         }

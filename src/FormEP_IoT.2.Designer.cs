@@ -202,13 +202,13 @@ namespace appEP4_IoT
             resources.ApplyResources(nudCommPort, "nudCommPort");
             nudCommPort.ForeColor = Color.White;
             nudCommPort.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
             nudCommPort.Name = "nudCommPort";
             nudCommPort.Value = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});

@@ -99,7 +99,7 @@ namespace appEP4_IoT {
                 iLastValue = 40;
             } else {
                 iFirstValue = 40;
-                iLastValue = 80;
+                iLastValue = 81;
             }
             char cValue;
             for (int iCount = iFirstValue; iCount < iLastValue; iCount++) {
@@ -391,9 +391,12 @@ namespace appEP4_IoT {
                 // port time to close before anything else uses it.
                 if (mySerialPort.IsOpen) { mySerialPort.DiscardInBuffer(); mySerialPort.DiscardOutBuffer(); mySerialPort.Close(); System.Threading.Thread.Sleep(500); }
             } catch (Exception ex) {
-                // Exceptions are only logged and no message is shown. The finally block still
-                // restores the cursor, closes the report and re-enables the button.
+                // Exceptions are logged, the port is closed and the E3 message is shown. The
+                // finally block still restores the cursor, closes the report and re-enables the
+                // button.
                 cm.Make_Exception_Log_Save(sender, ex.ToString());
+                if (mySerialPort.IsOpen) mySerialPort.Close();
+                MessageBox.Show("     " + this.mTR("OAplicativoTentouVariasTransmissoes") + "\n\n     " + this.mTR("NenhumSucesso"), this.mTR("Atencao") + " - E3", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             } finally {
                 SafeInvoke(new System.Action(() => {
                     Cursor.Current = Cursors.Default;

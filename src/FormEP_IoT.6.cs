@@ -213,6 +213,7 @@ namespace appEP4_IoT
                 // more record in this part.
                 if (EQUIPMENT == 122)
                 {
+                    ResetVariavel();
                     // uniByte; id: 29 // Word => Id: 129
                     // 0 Word, Bit: 0	
                     if (rdbOn_PDC.Checked) b00 = "1"; // Ativar Saída Digital sob Pressão em 4..20mA

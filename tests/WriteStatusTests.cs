@@ -60,24 +60,26 @@ namespace appEP4_IoT.Tests
 
         static int Packets(TestUi ui) => File.ReadAllLines(Report(ui)).Count(l => l.Contains("Report Package #"));
 
-        // J4: a value changed in the form is sent (9 packets on 3.05) and read back from the device.
+        // J4: values changed in the form (a TCP port above 32767 among them) are sent (9 packets on
+        // 3.05) and read back from the device.
         [Fact]
         public async Task ChangedValueIsSentAndReadBack()
         {
             using (new Relay("/dev/ttyUSB0", "EP4", "3.05"))
             using (var ui = Start())
             {
-                ui.Ui(() => ui.Get<NumericUpDown>("nudATASEN1").Value = 100m);
+                ui.Ui(() => { ui.Get<NumericUpDown>("nudATASEN1").Value = 100m; ui.Get<NumericUpDown>("nudCommPort").Value = 40000m; });
                 Task tx = Send(ui, "123");
                 Assert.Contains(M("TransmissaoSucesso"), CloseBox());
                 await tx;
                 Assert.Equal(9, Packets(ui));
 
-                ui.Ui(() => ui.Get<NumericUpDown>("nudATASEN1").Value = 90m);
+                ui.Ui(() => { ui.Get<NumericUpDown>("nudATASEN1").Value = 90m; ui.Get<NumericUpDown>("nudCommPort").Value = 502m; });
                 var rx = Task.Run(() => ui.Call("btnRX_Click", ui.Get<ToolStripButton>("btnRX"), EventArgs.Empty));
                 Assert.Contains(M("TransmissaoSucessoRecebida"), CloseBox());
                 await rx;
                 Assert.Equal(100m, ui.Get<NumericUpDown>("nudATASEN1").Value);
+                Assert.Equal(40000m, ui.Get<NumericUpDown>("nudCommPort").Value);
             }
         }
 
@@ -133,13 +135,14 @@ namespace appEP4_IoT.Tests
             }
         }
 
-        // J6: polling shows the alarm and the fault the device reports, the sensor's colour from the
-        // temperature table; stopping lets the view switch to the text and the maximum be reset.
+        // J6: polling shows the alarm, the fan and the fault the device reports (alarm and fan words
+        // without bit 15), the sensor's colour from the temperature table; stopping lets the view
+        // switch to the text and the maximum be reset.
         [Fact]
         public async Task StatusShowsAlarmAndFault()
         {
             string status = Path.GetTempFileName();
-            File.WriteAllText(status, "s1=150\nalarm=1\nfault=2\n");
+            File.WriteAllText(status, "s1=150\nalarm=1\nfault=2\nfan=1\n");
             using (new Relay("/dev/ttyUSB0", "EP4", "3.05", options: "--status " + status))
             using (var ui = Start())
             {
@@ -150,6 +153,7 @@ namespace appEP4_IoT.Tests
                 ui.Call("btnStatusRun_MouseClick", ui.Get<Button>("btnStatusRun"), null);
                 Assert.True(ui.WaitFor(() => ui.Get<TextBox>("txtResult").Text.Contains(M("AlarmeNoSensor") + " 1"), 90));
                 Assert.Contains(M("FalhaSensor") + " 2", ui.Get<TextBox>("txtResult").Text);
+                Assert.Contains(M("VentilacaoSensor") + " 1", ui.Get<TextBox>("txtResult").Text);
                 Assert.Contains(": 150 °C", ui.Get<TextBox>("txtResult").Text);
                 Assert.Equal("OFF", ui.Get<Label>("lblTemperature_S02").Text);
                 int[] c = ui.Ui(() => (int[])TestUi.Invoke(ui.Form, "Make_TheDevirationOfColors", 150m));
