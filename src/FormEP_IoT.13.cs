@@ -155,12 +155,8 @@ namespace appEP4_IoT
             sfd.Title = mTR("SalvaConfiguracao");
             sfd.FilterIndex = 1;
             sfd.RestoreDirectory = true;
-            // This assumes the current culture prints the date as dd/MM/yyyy. Characters 8–9 give
-            // the year, 3–4 the month and 0–1 the day, so the name becomes "AD" + yyMMdd. Another
-            // date format would pick other characters.
-            string s = DateTime.Now.ToString().Substring(8, 2)
-                     + DateTime.Now.ToString().Substring(3, 2)
-                     + DateTime.Now.ToString().Substring(0, 2);
+            // The name becomes "AD" + yyMMdd, whatever the current culture's date format.
+            string s = DateTime.Now.ToString("yyMMdd");
 
             // Only the first digit of the product code is read, and a non-digit makes Convert
             // throw. Any code other than 3 or 4 leaves the filter, folder and file name unset.
@@ -233,17 +229,17 @@ namespace appEP4_IoT
         }
 
         #region Copy Characters to Clipboard and Animation
-        private void pbxCPY_Click(object sender, EventArgs e)
+        private async void pbxCPY_Click(object sender, EventArgs e)
         {
             Clipboard.SetText(lblMACAddress.Text);
-            // Blinks the border three times, 500 ms on and 500 ms off. Thread.Sleep holds the UI
-            // thread for about 3 seconds in all.
+            // Blinks the border three times, 500 ms on and 500 ms off. The waits are awaited, so
+            // the window keeps painting meanwhile.
             for (int i = 0; i < 3; i++)
             {
                 pnlBorder.BorderStyle = BorderStyle.FixedSingle;
-                System.Threading.Thread.Sleep(500);
+                await System.Threading.Tasks.Task.Delay(500);
                 pnlBorder.BorderStyle = BorderStyle.None;
-                System.Threading.Thread.Sleep(500);
+                await System.Threading.Tasks.Task.Delay(500);
             }
             // A new border style makes the panel anew over the address (Mono): the address goes back on top.
             lblMACAddress.BringToFront();
@@ -297,10 +293,10 @@ namespace appEP4_IoT
         {
             using (FormWebView2 FormWebView2 = new FormWebView2())
             {
-                // These parse with the current culture and throw if a field is empty or not a
-                // number.
-                FormWebView2.DLatitude = Convert.ToDouble(txtLatitude.Text);
-                FormWebView2.DLongitude = Convert.ToDouble(txtLongitude.Text);
+                // These parse with the current culture; a field that is empty or not a number
+                // opens the map at 0.
+                FormWebView2.DLatitude = double.TryParse(txtLatitude.Text, out double dLatitudeTyped) ? dLatitudeTyped : 0;
+                FormWebView2.DLongitude = double.TryParse(txtLongitude.Text, out double dLongitudeTyped) ? dLongitudeTyped : 0;
                 if (sProductCode.Substring(0,1) == "3")
                     FormWebView2.SEquipmentName = "EP3 IoT";
                 if (sProductCode.Substring(0, 1) == "4")

@@ -101,6 +101,11 @@ namespace appEP4_IoT
                 cm.Make_Exception_Log_Save(sender, ex.ToString());
                 isException = false;
             }
+            finally
+            {
+                // The button disabled for the scan is enabled again, whether the scan ended or threw.
+                btnUpdate2.Invoke(new Action(() => { btnUpdate2.Enabled = true; }));
+            }
         }
     }
 }

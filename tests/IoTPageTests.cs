@@ -46,14 +46,14 @@ namespace appEP4_IoT.Tests
             }
         }
 
-        // J13 rules: a coordinate that is not a number is refused with a message and the dialog
-        // stays open; Cancel keeps the old coordinates.
+        // J13 rules: the map opens from an empty latitude; a coordinate that is not a number is
+        // refused with a message and the dialog stays open; Cancel keeps the old coordinates.
         [Fact]
         public void MapDialogRefusesInvalidAndCancelKeepsOld()
         {
             using (var ui = new TestUi())
             {
-                var map = OpenMap(ui, "1", "2");
+                var map = OpenMap(ui, "", "2");
                 TypeAndPress(map, "", "3", () => map.AcceptButton);
                 Form msg = null;
                 Assert.True(ui.WaitFor(() => (msg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null), "message");
@@ -63,7 +63,7 @@ namespace appEP4_IoT.Tests
                 Assert.True(ui.Ui(() => map.Visible), "the dialog stays open");
                 TypeAndPress(map, "5", "6", () => map.CancelButton);
                 Assert.True(ui.WaitFor(() => !map.Visible), "closed");
-                Assert.Equal("1", ui.Get<TextBox>("txtLatitude").Text);
+                Assert.Equal("", ui.Get<TextBox>("txtLatitude").Text);
                 Assert.Equal("2", ui.Get<TextBox>("txtLongitude").Text);
                 Assert.Equal(0, ui.Get<double>("dLatitude"));
             }
@@ -77,8 +77,9 @@ namespace appEP4_IoT.Tests
             finally { Environment.SetEnvironmentVariable("EP4_IOT_WIFI_NETWORKS", sOld); }
         }
 
-        // J14: the networks of the stand-in's adapter fill the list (each name once), the chosen
-        // one goes into the network field, and the password shows only while the eye is pressed.
+        // J14: the networks of the stand-in's adapter fill the list (each name once) and the list
+        // button is enabled again, the chosen one goes into the network field, and the password
+        // shows only while the eye is pressed.
         [Fact]
         public void NetworksFillListAndChosenGoesToField()
         {
@@ -95,6 +96,7 @@ namespace appEP4_IoT.Tests
                         ui.Call("picUpdateNetworks_Click", null, EventArgs.Empty);
                         var cmb = ui.Get<ComboBox>("cmbAvailableNetworks");
                         Assert.True(ui.WaitFor(() => cmb.Items.Count == 2), "networks");
+                        Assert.True(ui.WaitFor(() => ui.Get<Button>("btnUpdate2").Enabled), "the list button is enabled again");
                         Assert.True(ui.Ui(() => cmb.Enabled));
                         ui.Ui(() => cmb.SelectedIndex = 1);
                         Assert.Equal("Oficina 2", ui.Get<TextBox>("txtWiFiUser").Text);
