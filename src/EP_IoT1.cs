@@ -600,8 +600,9 @@ namespace appEP4_IoT
             }
             catch (Exception ex)
             {
-                // Errors are logged on the UI thread and not rethrown. The method then returns
-                // whatever iAnswer held when the error happened.
+                // Errors are logged on the UI thread and not rethrown. The port is closed, as after
+                // a reading. The method then returns whatever iAnswer held when the error happened.
+                if (mySerialPort.IsOpen) mySerialPort.Close();
                 if (InvokeRequired)
                 {
                     this.Invoke((Action)(() =>

@@ -278,7 +278,7 @@ namespace appEP4_IoT
                                         if (controlSub3.Text == "Inversa" || controlSub3.Text == "Invierta" || controlSub3.Text == "Inverse") controlSub3.Text = mTR("Inversa");
                                         if (controlSub3.Text == "Normal" || controlSub3.Text == "Normal" || controlSub3.Text == "Normal") controlSub3.Text = mTR("Normal");
                                         if (controlSub3.Text == "Ativado" || controlSub3.Text == "Activado" || controlSub3.Text == "Activated") controlSub3.Text = mTR("Ativado");
-                                        if (controlSub3.Text == "Desativado" || controlSub3.Text == "Desactivada" || controlSub3.Text == "Disabled") controlSub3.Text = mTR("Desativado");
+                                        if (controlSub3.Text == "Desativado" || controlSub3.Text == "Desactivada" || controlSub3.Text == "Deactivated") controlSub3.Text = mTR("Desativado");
                                     });
                                 }
                                 else
@@ -294,7 +294,7 @@ namespace appEP4_IoT
                                     if (controlSub3.Text == "Inversa" || controlSub3.Text == "Invierta" || controlSub3.Text == "Inverse") controlSub3.Text = mTR("Inversa");
                                     if (controlSub3.Text == "Normal" || controlSub3.Text == "Normal" || controlSub3.Text == "Normal") controlSub3.Text = mTR("Normal");
                                     if (controlSub3.Text == "Ativado" || controlSub3.Text == "Activado" || controlSub3.Text == "Activated") controlSub3.Text = mTR("Ativado");
-                                    if (controlSub3.Text == "Desativado" || controlSub3.Text == "Desactivada" || controlSub3.Text == "Disabled") controlSub3.Text = mTR("Desativado");
+                                    if (controlSub3.Text == "Desativado" || controlSub3.Text == "Desactivada" || controlSub3.Text == "Deactivated") controlSub3.Text = mTR("Desativado");
                                 }
                             }
 
@@ -317,7 +317,7 @@ namespace appEP4_IoT
                                             if (controlSub4.Text == "Inversa" || controlSub4.Text == "Invierta" || controlSub4.Text == "Inverse") controlSub4.Text = mTR("Inversa");
                                             if (controlSub4.Text == "Normal" || controlSub4.Text == "Normal" || controlSub4.Text == "Normal") controlSub4.Text = mTR("Normal");
                                             if (controlSub4.Text == "Ativado" || controlSub4.Text == "Activado" || controlSub4.Text == "Activated") controlSub4.Text = mTR("Ativado");
-                                            if (controlSub4.Text == "Desativado" || controlSub4.Text == "Desactivada" || controlSub4.Text == "Disabled") controlSub4.Text = mTR("Desativado");
+                                            if (controlSub4.Text == "Desativado" || controlSub4.Text == "Desactivada" || controlSub4.Text == "Deactivated") controlSub4.Text = mTR("Desativado");
                                         });
                                     }
                                     else
@@ -331,7 +331,7 @@ namespace appEP4_IoT
                                         if (controlSub4.Text == "Inversa" || controlSub4.Text == "Invierta" || controlSub4.Text == "Inverse") controlSub4.Text = mTR("Inversa");
                                         if (controlSub4.Text == "Normal" || controlSub4.Text == "Normal" || controlSub4.Text == "Normal") controlSub4.Text = mTR("Normal");
                                         if (controlSub4.Text == "Ativado" || controlSub4.Text == "Activado" || controlSub4.Text == "Activated") controlSub4.Text = mTR("Ativado");
-                                        if (controlSub4.Text == "Desativado" || controlSub4.Text == "Desactivada" || controlSub4.Text == "Disabled") controlSub4.Text = mTR("Desativado");
+                                        if (controlSub4.Text == "Desativado" || controlSub4.Text == "Desactivada" || controlSub4.Text == "Deactivated") controlSub4.Text = mTR("Desativado");
                                     }
                                 }
                         }
@@ -552,13 +552,12 @@ namespace appEP4_IoT
 
 
             mTS(lblCorrentStatus, " ", "StatusAtual", "");
-            // These strip items are set directly, without any InvokeRequired check, unlike the
-            // controls above.
-            tsbStatusRun.Text = mTR("StatusExecutar");
-            tsbStatusFileSave.Text = mTR("GravarEmArquivo");
-            tsbStatusResetTemperaturaMaximas.Text = mTR("ResetarAsTemperaturasMaximasAtingidas");
-            tsbStatusPrint.Text = mTR("Imprimir");
-            tsbStatusSendEmail.Text = mTR("EnviarPorEmail");
+            // These strip items are set through SafeInvoke, like the controls above.
+            SafeInvoke(() => tsbStatusRun.Text = mTR("StatusExecutar"));
+            SafeInvoke(() => tsbStatusFileSave.Text = mTR("GravarEmArquivo"));
+            SafeInvoke(() => tsbStatusResetTemperaturaMaximas.Text = mTR("ResetarAsTemperaturasMaximasAtingidas"));
+            SafeInvoke(() => tsbStatusPrint.Text = mTR("Imprimir"));
+            SafeInvoke(() => tsbStatusSendEmail.Text = mTR("EnviarPorEmail"));
             // This is the last tooltip. It is set before the layout pass so that all texts are
             // final by then.
             if (pbxSTT.InvokeRequired) pbxSTT.Invoke(new Action(() => myToolTip.SetToolTip(pbxSTT, mTR("pbxSTT"))));

@@ -580,7 +580,7 @@ namespace appEP4_IoT
 
         private void myTimer_Tick(object sender, EventArgs e)
         {
-            tsslblClock.Text = "|   " + DateTime.Now.ToString("hh:mm:ss");
+            tsslblClock.Text = "|   " + DateTime.Now.ToString("HH:mm:ss");
 
             // bOnlyOnce makes the scan thread start on the first timer tick, after Load has
             // finished, and never again from here.
@@ -676,7 +676,7 @@ namespace appEP4_IoT
                 }
 
                 // Order matters: port lists of the same length are compared index by index. A
-                // reordered list with the same ports is taken as a change and forces MakesReboot.
+                // reordered list with the same ports is taken as a change and forces one MakesReboot.
                 if (strSerialPort.Count == listPorts.Count)
                 {
                     bTheListsAreEqual = true;
@@ -687,6 +687,7 @@ namespace appEP4_IoT
                             bTheListsAreEqual = false;
                             bAlreadyIdentified = false;
                             MakesReboot(sender);
+                            break;
                         }
                     }
                 }
@@ -767,7 +768,7 @@ namespace appEP4_IoT
                                 bAlreadyIdentified = true;
 
                                 makeIdentificationPanel();
-                                tsslblCOM.Text = "|  " + dicMyPortCOM.FirstOrDefault(x => x.Value == EQUIPMENT).Key;
+                                SafeInvoke(() => tsslblCOM.Text = "|  " + dicMyPortCOM.FirstOrDefault(x => x.Value == EQUIPMENT).Key);
                             }
                         }
                     }

@@ -225,13 +225,13 @@ namespace appEP4_IoT
 
                             object[] keyDTSP = new object[1];
                             // dtSP is keyed on portName, so a COM name already listed is not added
-                            // twice. The row has isElectron true and equipment 0 until
-                            // CheckTheSerialPorts overwrites them.
+                            // twice. The row has isElectron false and equipment 0 until
+                            // CheckTheSerialPorts finds a relay on it.
                             keyDTSP[0] = (string)oComName;
                             DataRow row1 = dtSP.Rows.Find(keyDTSP);
                             if (row1 == null)
                             {
-                                dtSP.Rows.Add(new object[] { v, (string)oComName, sValues[v], true, 0, "", false });
+                                dtSP.Rows.Add(new object[] { v, (string)oComName, sValues[v], false, 0, "", false });
                             }
 						}
 					}
@@ -338,7 +338,7 @@ namespace appEP4_IoT
             if (countEPs > 1)
             {
                 bIgnoreTimerEvents = true;
-                FormSerialPort frmSerialPort = new FormSerialPort();
+                using FormSerialPort frmSerialPort = new FormSerialPort();
                 frmSerialPort.DTSP = dtSP;
                 frmSerialPort.ShowDialog();
                 bIgnoreTimerEvents = false;
@@ -362,7 +362,7 @@ namespace appEP4_IoT
 			int result = 0;
 			string localPortName = string.Empty;
 
-			FormSerialPort frmSerialPort = new FormSerialPort();
+			using FormSerialPort frmSerialPort = new FormSerialPort();
 			frmSerialPort.DTSP = dtSP;
 			frmSerialPort.ShowDialog();
 			if (frmSerialPort.DialogResult == DialogResult.Cancel)
@@ -371,7 +371,7 @@ namespace appEP4_IoT
 			}
 			else if (frmSerialPort.DialogResult == DialogResult.OK)
 			{
-				localPortName = frmSerialPort.SPort;
+				sPort = localPortName = frmSerialPort.SPort;
 				return result = 1;
 			}
 			else
@@ -396,7 +396,7 @@ namespace appEP4_IoT
             AutoComplete = nics;
             try
             {
-                mAdapter = new WlanClient.WlanInterface(nics[1]);
+                mAdapter = new WlanClient.WlanInterface(nics[0]);
 
                 await wifiEvents.UpdateNetworkDataGridViewAsync(mAdapter);
             }

@@ -321,18 +321,18 @@ namespace appEP4_IoT
                             // The click handlers are run without a mouse event so that the enabled
                             // state of the address fields matches the loaded flag.
                             if (rdbIPWLAN_On.Checked) rdbIPWLAN_On_MouseClick(sender, null); else rdbIPWLAN_Off_MouseClick(sender, null);
-                            nudIPWLan01.Value = chk.CheckTheValuesOfTheVariables(nudIPLan01, 0, 255, 0, 1, 0, Convert.ToInt64(dvCMD16_26[1]["VL"]).ToString(), 0);
-                            nudIPWLan02.Value = chk.CheckTheValuesOfTheVariables(nudIPLan02, 0, 255, 0, 1, 0, Convert.ToInt64(dvCMD16_26[2]["VL"]).ToString(), 0);
-                            nudIPWLan03.Value = chk.CheckTheValuesOfTheVariables(nudIPLan03, 0, 255, 0, 1, 0, Convert.ToInt64(dvCMD16_26[3]["VL"]).ToString(), 0);
-                            nudIPWLan04.Value = chk.CheckTheValuesOfTheVariables(nudIPLan04, 0, 255, 0, 1, 0, Convert.ToInt64(dvCMD16_26[4]["VL"]).ToString(), 0);
-                            nudWNetMask01.Value = chk.CheckTheValuesOfTheVariables(nudNetMask01, 0, 255, 0, 1, 0, Convert.ToInt64(dvCMD16_26[5]["VL"]).ToString(), 0);
-                            nudWNetMask02.Value = chk.CheckTheValuesOfTheVariables(nudNetMask02, 0, 255, 0, 1, 0, Convert.ToInt64(dvCMD16_26[6]["VL"]).ToString(), 0);
-                            nudWNetMask03.Value = chk.CheckTheValuesOfTheVariables(nudNetMask03, 0, 255, 0, 1, 0, Convert.ToInt64(dvCMD16_26[7]["VL"]).ToString(), 0);
-                            nudWNetMask04.Value = chk.CheckTheValuesOfTheVariables(nudNetMask04, 0, 255, 0, 1, 0, Convert.ToInt64(dvCMD16_26[8]["VL"]).ToString(), 0);
-                            nudWGateway01.Value = chk.CheckTheValuesOfTheVariables(nudGateway01, 0, 255, 0, 1, 0, Convert.ToInt64(dvCMD16_26[9]["VL"]).ToString(), 0);
-                            nudWGateway02.Value = chk.CheckTheValuesOfTheVariables(nudGateway02, 0, 255, 0, 1, 0, Convert.ToInt64(dvCMD16_26[10]["VL"]).ToString(), 0);
-                            nudWGateway03.Value = chk.CheckTheValuesOfTheVariables(nudGateway03, 0, 255, 0, 1, 0, Convert.ToInt64(dvCMD16_26[11]["VL"]).ToString(), 0);
-                            nudWGateway04.Value = chk.CheckTheValuesOfTheVariables(nudGateway04, 0, 255, 0, 1, 0, Convert.ToInt64(dvCMD16_26[12]["VL"]).ToString(), 0);
+                            nudIPWLan01.Value = chk.CheckTheValuesOfTheVariables(nudIPWLan01, 0, 255, 0, 1, 0, Convert.ToInt64(dvCMD16_26[1]["VL"]).ToString(), 0);
+                            nudIPWLan02.Value = chk.CheckTheValuesOfTheVariables(nudIPWLan02, 0, 255, 0, 1, 0, Convert.ToInt64(dvCMD16_26[2]["VL"]).ToString(), 0);
+                            nudIPWLan03.Value = chk.CheckTheValuesOfTheVariables(nudIPWLan03, 0, 255, 0, 1, 0, Convert.ToInt64(dvCMD16_26[3]["VL"]).ToString(), 0);
+                            nudIPWLan04.Value = chk.CheckTheValuesOfTheVariables(nudIPWLan04, 0, 255, 0, 1, 0, Convert.ToInt64(dvCMD16_26[4]["VL"]).ToString(), 0);
+                            nudWNetMask01.Value = chk.CheckTheValuesOfTheVariables(nudWNetMask01, 0, 255, 0, 1, 0, Convert.ToInt64(dvCMD16_26[5]["VL"]).ToString(), 0);
+                            nudWNetMask02.Value = chk.CheckTheValuesOfTheVariables(nudWNetMask02, 0, 255, 0, 1, 0, Convert.ToInt64(dvCMD16_26[6]["VL"]).ToString(), 0);
+                            nudWNetMask03.Value = chk.CheckTheValuesOfTheVariables(nudWNetMask03, 0, 255, 0, 1, 0, Convert.ToInt64(dvCMD16_26[7]["VL"]).ToString(), 0);
+                            nudWNetMask04.Value = chk.CheckTheValuesOfTheVariables(nudWNetMask04, 0, 255, 0, 1, 0, Convert.ToInt64(dvCMD16_26[8]["VL"]).ToString(), 0);
+                            nudWGateway01.Value = chk.CheckTheValuesOfTheVariables(nudWGateway01, 0, 255, 0, 1, 0, Convert.ToInt64(dvCMD16_26[9]["VL"]).ToString(), 0);
+                            nudWGateway02.Value = chk.CheckTheValuesOfTheVariables(nudWGateway02, 0, 255, 0, 1, 0, Convert.ToInt64(dvCMD16_26[10]["VL"]).ToString(), 0);
+                            nudWGateway03.Value = chk.CheckTheValuesOfTheVariables(nudWGateway03, 0, 255, 0, 1, 0, Convert.ToInt64(dvCMD16_26[11]["VL"]).ToString(), 0);
+                            nudWGateway04.Value = chk.CheckTheValuesOfTheVariables(nudWGateway04, 0, 255, 0, 1, 0, Convert.ToInt64(dvCMD16_26[12]["VL"]).ToString(), 0);
 
                             // The LAN flag sits at index 13, after the 13 Wi-Fi values. Indexes 14
                             // to 25 follow in the same IP, mask and gateway order.
@@ -360,10 +360,9 @@ namespace appEP4_IoT
                             // 12.
                             c28 = (c28 > 0 && c28 < 13) ? c28 : (c28 < 1) ? 1 : 12; // mês
                             int c29 = Convert.ToInt16(dvCMD16_26[28]["VL"]);
-                            // A year outside 1 to 98 is replaced with characters 8 and 9 of the
-                            // current short date. This assumes a short date pattern that places
-                            // the two last year digits there, as in "dd/MM/yyyy".
-                            c29 = (c29 > 0 && c29 < 99) ? c29 : (Convert.ToInt16(DateTime.Now.ToShortDateString().Substring(8, 2))); // ano
+                            // A year outside 1 to 98 is replaced with the two last digits of the
+                            // current year.
+                            c29 = (c29 > 0 && c29 < 99) ? c29 : (DateTime.Now.Year % 100); // ano
 
                             // The text is built in day/month/year order and parsed in that order
                             // (pt-BR), whatever the current culture.

@@ -175,16 +175,18 @@ namespace appEP4_IoT
                     }
                     // Deixar aqui para o caso de versão muito antiga .. que seria
                     // uma Linha Protocolda (LP) e se EP3, EP4, EP4_IOT (Protocolo JP - Json Protocol)
-                    if (sLerTodoArquivoTxt.Substring(0, 3) == "121" || sLerTodoArquivoTxt.Substring(0, 3) == "122")
+                    iLP_PF_JF = 0;
+                    if (sLerTodoArquivoTxt.StartsWith("121") || sLerTodoArquivoTxt.StartsWith("122"))
                         iLP_PF_JF = 0;
 
                     // These checks run in order and a later match overwrites an earlier one. A
                     // file starting with "121" or "122" is the oldest line format (0), "0000," is
-                    // the other line format (1), and "{" is JSON (2).
-                    if (sLerTodoArquivoTxt.Substring(0, 5) == "0000,")
+                    // the other line format (1), and "{" is JSON (2); any other start is read as
+                    // the line format (0), whatever the previous file was.
+                    if (sLerTodoArquivoTxt.StartsWith("0000,"))
                         iLP_PF_JF = 1;
 
-                    if (sLerTodoArquivoTxt.Substring(0, 1) == "{") 
+                    if (sLerTodoArquivoTxt.StartsWith("{")) 
                         iLP_PF_JF = 2;
 
                     // Both line formats (0 and 1) share one reader. Only JSON goes to the JSON
@@ -331,6 +333,7 @@ namespace appEP4_IoT
                 sMsg += except.StackTrace.ToString();
                 cm.Make_Exception_Log_Save(sender, sMsg);
                 isException = false;
+                MessageBox.Show(mTR("OArquivoDeParametrosQueVoceEstaLendoEhIncompativelComOModeloQueEstaConectado") + Environment.NewLine + "\r\n  " + mTR("PorFavorTenteOutroArquivo"), mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             #endregion
         }
@@ -459,6 +462,7 @@ namespace appEP4_IoT
                 sMsg += except.StackTrace.ToString();
                 cm.Make_Exception_Log_Save(sender, sMsg);
                 isException = false;
+                MessageBox.Show(mTR("OArquivoDeParametrosQueVoceEstaLendoEhIncompativelComOModeloQueEstaConectado") + Environment.NewLine + "\r\n  " + mTR("PorFavorTenteOutroArquivo"), mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             #endregion
         }
@@ -496,12 +500,9 @@ namespace appEP4_IoT
 
             sfd.FilterIndex = 0;
             sfd.RestoreDirectory = true;
-            // These are taken from fixed positions of the current culture's date string, which
-            // assumes a "dd/MM/yyyy" layout. For example, "24/09/2024 10:00:00" gives "240924"
-            // (yyMMdd).
-            string sDiaMesAno = DateTime.Now.ToString().Substring(8, 2) +
-                                DateTime.Now.ToString().Substring(3, 2) +
-                                DateTime.Now.ToString().Substring(0, 2);
+            // The date as yyMMdd, whatever the current culture's date format. For example, 24
+            // September 2024 gives "240924".
+            string sDiaMesAno = DateTime.Now.ToString("yyMMdd");
             // These are the command addresses gathered in this order for both export formats.
             int[] ArrayAddressComandosIAR = { 0x0001, 11, 12, 13, 14, 15, 16, 0x00D1 };
             // The product number is padded to four digits. For example, 891 gives "PA0891".
@@ -591,7 +592,7 @@ namespace appEP4_IoT
 
                             CultureInfo culture = new CultureInfo("en-us");
 
-                            StreamWriter w = new StreamWriter(sfd.FileName, true);
+                            using StreamWriter w = new StreamWriter(sfd.FileName, true);
                             w.Write(EQUIPMENT.ToString() + "\r\n");
                             w.Write(dCalibragem.ToShortDateString() + "\r\n");
                             w.Write(sFirmwareVersion + "\r\n");

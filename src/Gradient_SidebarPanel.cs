@@ -24,10 +24,13 @@ namespace appEP4_IoT
         protected override void OnPaint(PaintEventArgs e)
         {
             // An angle of 90 degrees runs the blend downward, gradientTop at the top edge and
-            // gradientBotton at the bottom.
-            LinearGradientBrush lgb = new LinearGradientBrush(this.ClientRectangle, gradientTop, gradientBotton, 90F);
-            Graphics g = e.Graphics;
-            g.FillRectangle(lgb, this.ClientRectangle);
+            // gradientBotton at the bottom. An empty area (a collapsed panel) has nothing to fill.
+            if (this.ClientRectangle.Width > 0 && this.ClientRectangle.Height > 0)
+                using (LinearGradientBrush lgb = new LinearGradientBrush(this.ClientRectangle, gradientTop, gradientBotton, 90F))
+                {
+                    Graphics g = e.Graphics;
+                    g.FillRectangle(lgb, this.ClientRectangle);
+                }
             base.OnPaint(e);
         }
     }
