@@ -175,14 +175,14 @@ namespace appEP4_IoT
                     }
                     // Deixar aqui para o caso de versão muito antiga .. que seria
                     // uma Linha Protocolda (LP) e se EP3, EP4, EP4_IOT (Protocolo JP - Json Protocol)
-                    iLP_PF_JF = 0;
+                    iLP_PF_JF = 2;
                     if (sLerTodoArquivoTxt.StartsWith("121") || sLerTodoArquivoTxt.StartsWith("122"))
                         iLP_PF_JF = 0;
 
                     // These checks run in order and a later match overwrites an earlier one. A
                     // file starting with "121" or "122" is the oldest line format (0), "0000," is
-                    // the other line format (1), and "{" is JSON (2); any other start is read as
-                    // the line format (0), whatever the previous file was.
+                    // the other line format (1), and "{" is JSON (2); a file with any other start
+                    // is tried as JSON, whatever the previous file was.
                     if (sLerTodoArquivoTxt.StartsWith("0000,"))
                         iLP_PF_JF = 1;
 
@@ -214,8 +214,10 @@ namespace appEP4_IoT
             // Reads the line-based file into the command tables by line position. Lines 0-9 are
             // identity, 10-32 go to dtCMD01_02 (23 rows), 33-37 to dtCMD11_21 (5), 38-52 to
             // dtCMD12_22 (15), 53-133 to dtCMD13_23 (81), 134-141 to dtCMD14_24 (8) and 142-153 to
-            // dtCMD15_25 (12). Lines past 153 are read but ignored.
+            // dtCMD15_25 (12). Lines past 153 are read but ignored. A file that fails leaves the
+            // tables as they were before it.
             iLP_PF_JF = 0;
+            DataSet dsBefore = ds.Copy();
             #region TRY
             try
             {
@@ -333,6 +335,7 @@ namespace appEP4_IoT
                 sMsg += except.StackTrace.ToString();
                 cm.Make_Exception_Log_Save(sender, sMsg);
                 isException = false;
+                ds = dsBefore;
                 MessageBox.Show(mTR("OArquivoDeParametrosQueVoceEstaLendoEhIncompativelComOModeloQueEstaConectado") + Environment.NewLine + "\r\n  " + mTR("PorFavorTenteOutroArquivo"), mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             #endregion
@@ -347,6 +350,8 @@ namespace appEP4_IoT
         private void miFileOpen_JP_Extend(object sender, EventArgs e)
         {
             bool bGoOut = false;
+            // A file that fails leaves the tables as they were before it.
+            DataSet dsBefore = ds.Copy();
             #region TRY
             try
             {
@@ -462,6 +467,7 @@ namespace appEP4_IoT
                 sMsg += except.StackTrace.ToString();
                 cm.Make_Exception_Log_Save(sender, sMsg);
                 isException = false;
+                ds = dsBefore;
                 MessageBox.Show(mTR("OArquivoDeParametrosQueVoceEstaLendoEhIncompativelComOModeloQueEstaConectado") + Environment.NewLine + "\r\n  " + mTR("PorFavorTenteOutroArquivo"), mTR("Atencao"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             #endregion
