@@ -1,7 +1,7 @@
 namespace appEP4_IoT
 {
     /// <summary>
-    /// Second transmission module. The form only creates it (FormEP_IoT.2.cs) and imports its
+    /// Second transmission module. The form only creates it (FormEP_IoT.StartAndScan.cs) and imports its
     /// static members; nothing of it is called yet.
     /// </summary>
     public class ClassModule2

@@ -1,7 +1,7 @@
 namespace appEP4_IoT.Classes
 {
     /// <summary>
-    /// Created by the form (FormEP_IoT.2.cs); nothing of it is called yet.
+    /// Created by the form (FormEP_IoT.StartAndScan.cs); nothing of it is called yet.
     /// </summary>
     public class ClassWiFi
     {
