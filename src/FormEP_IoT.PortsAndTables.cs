@@ -201,7 +201,6 @@ namespace appEP4_IoT
 
 			RegistryKey rkLocalMachine = null;
 			RegistryKey rkHardware_DeviceMap = null;
-			string sReg = string.Empty;
 
             // The table is emptied first, so ports that have been unplugged do not stay in the
             // list.
@@ -218,8 +217,8 @@ namespace appEP4_IoT
 					{
 						// A value name must hold at least 14 characters before Substring(0, 14),
 						// or it would throw; shorter names are skipped.
-						if (sValues[v].ToString().Length < 14) continue;
-						if (sValues[v].ToString().Substring(0, 14) == "\\Device\\USBSER")
+						if (sValues[v].Length < 14) continue;
+						if (sValues[v].Substring(0, 14) == "\\Device\\USBSER")
 						{
                             object oComName = rkHardware_DeviceMap.GetValue(sValues[v]);
 
@@ -228,8 +227,8 @@ namespace appEP4_IoT
                             // twice. The row has isElectron false and equipment 0 until
                             // CheckTheSerialPorts finds a relay on it.
                             keyDTSP[0] = (string)oComName;
-                            DataRow row1 = dtSP.Rows.Find(keyDTSP);
-                            if (row1 == null)
+                            DataRow rowSP = dtSP.Rows.Find(keyDTSP);
+                            if (rowSP == null)
                             {
                                 dtSP.Rows.Add(new object[] { v, (string)oComName, sValues[v], false, 0, "", false });
                             }
@@ -359,24 +358,21 @@ namespace appEP4_IoT
 
 		private int CheckTheSerialPorts_Manual()
 		{
-			int result = 0;
-			string localPortName = string.Empty;
-
 			using FormSerialPort frmSerialPort = new FormSerialPort();
 			frmSerialPort.DTSP = dtSP;
 			frmSerialPort.ShowDialog();
 			if (frmSerialPort.DialogResult == DialogResult.Cancel)
 			{
-				return result = -1;
+				return -1;
 			}
 			else if (frmSerialPort.DialogResult == DialogResult.OK)
 			{
-				sPort = localPortName = frmSerialPort.SPort;
-				return result = 1;
+				sPort = frmSerialPort.SPort;
+				return 1;
 			}
 			else
 			{
-				return result;
+				return 0;
 			}
 		}
 
@@ -645,7 +641,7 @@ namespace appEP4_IoT
 		}
 		#endregion
 
-		#region Methods ( Make_Seal_Up_PortCom() )
+		#region Methods ( makeSealUpPortCOM() )
 		/// <summary>
 		/// Only runs when a port has been chosen. A nonzero result from MakeConnectionTX goes on to
 		/// the receive step; zero shows the repeated-transmission warning.
@@ -663,9 +659,8 @@ namespace appEP4_IoT
 				{
 					iCommand = 0;
 					bIgnoreTimerEvents = false;
-                    int iResult = MakeConnectionTX(sender);
 					// isException is reset whether or not this block throws.
-					if (iResult != 0)
+					if (MakeConnectionTX(sender) != 0)
 					{
 						btnRX_Click(sender, null);
 					}

@@ -29,7 +29,7 @@ namespace appEP4_IoT
     public partial class FormEP_IoT : Form
     {
         ClassModule cm = new ClassModule();   // aqui dentro existem todas as transmissões
-        ClassModule2 cm2 = new ClassModule2();   // aqui dentro existem todas as transmissões
+        ClassModule2 cm2 = new ClassModule2();
         ClassCheckTheValuesOfTheVariables chk = new ClassCheckTheValuesOfTheVariables();
 
         // Versão Antiga
@@ -355,7 +355,6 @@ namespace appEP4_IoT
             // existRegistry runs first so that the key can be read.
             if (!Directory.Exists(readRegistry("Path")))
             {
-                string sPath = readRegistry("Path");
                 Directory.CreateDirectory(readRegistry("Path"));
             }
             // Publica a versão
@@ -385,8 +384,6 @@ namespace appEP4_IoT
             dicCasasDecimais.Add(1, Convert.ToDecimal(0.1));    // 2 Decimais + Plus
             dicCasasDecimais.Add(2, Convert.ToDecimal(0.01));   // 1 Decimal + Plus
             dicCasasDecimais.Add(3, Convert.ToDecimal(0.001));  // 0 Decimais + Plus
-            // This is called after dicCasasDecimais is filled, because the handler looks up the
-            // step in it.
             nudERS_ValueChanged(sender, e);
 
             dicSP.Clear();
@@ -506,8 +503,8 @@ namespace appEP4_IoT
 
             // Only 1 (GHOSTMACHINE) and 2 (DIGITAL_DB) set a path. With any other value,
             // AddFontFile receives an empty path.
-            if (iFont == 1) sCaminhoFonte = Path.Combine(Application.StartupPath, "Fonts", "ghostmachine.ttf");
-            if (iFont == 2) sCaminhoFonte = Path.Combine(Application.StartupPath, "Fonts", "digitsdbnormal.ttf");
+            if (iFont == GHOSTMACHINE) sCaminhoFonte = Path.Combine(Application.StartupPath, "Fonts", "ghostmachine.ttf");
+            if (iFont == DIGITAL_DB) sCaminhoFonte = Path.Combine(Application.StartupPath, "Fonts", "digitsdbnormal.ttf");
 
             PrivateFontCollection fonteColecao = new PrivateFontCollection();
             fonteColecao.AddFontFile(sCaminhoFonte);
@@ -668,11 +665,11 @@ namespace appEP4_IoT
                 dtSP.Rows.Clear();
                 for (int i = 0; i < strSerialPort.Count; i++)
                 {
-                    if (strSerialPort[i].ToString() == "COM1" || strSerialPort[i].ToString() == "COM2")
+                    if (strSerialPort[i] == "COM1" || strSerialPort[i] == "COM2")
                     {
                         continue;
                     }
-                    else dtSP.Rows.Add(new object[] { i, strSerialPort[i].ToString(), "", false, 0, "", false });
+                    else dtSP.Rows.Add(new object[] { i, strSerialPort[i], "", false, 0, "", false });
                 }
 
                 // Order matters: port lists of the same length are compared index by index. A
@@ -682,7 +679,7 @@ namespace appEP4_IoT
                     bTheListsAreEqual = true;
                     for (int i = 0; i < strSerialPort.Count; i++)
                     {
-                        if (strSerialPort[i].ToString() != listPorts[i])
+                        if (strSerialPort[i] != listPorts[i])
                         {
                             bTheListsAreEqual = false;
                             bAlreadyIdentified = false;

@@ -131,8 +131,8 @@ namespace appEP4_IoT
         private const int iLNG = 1;
 
         /// <summary>
-        /// A readonly field can only be assigned in a declaration or a constructor. Outside that it
-        /// stays null, so any use of it has to allow for null.
+        /// Stays null until makeConnectionFile creates the EP3/EP4 choice dialog; ThirdThread closes
+        /// it and sets it back to null, so any use of it has to allow for null.
         /// </summary>
         private FormEP3orEP4 _secondaryForm = null;
 
