@@ -47,9 +47,10 @@ namespace appEP4_IoT
                 _secondaryForm.ShowDialog();
                 ThreadStop_viaThirdThread();
             }
-            // A value of 1 is set only by MakeConnectionTX after a matching device answered
-            // command 0. If the serial path identified the device while the dialog was open, no
-            // file is opened and the method returns 0.
+            // A value of 1 is set by GetSerialPorts_Quick (ThirdThread, while the dialog is open)
+            // when a port answers command 0 with equipment 121 or 122, and by MakeConnectionTX
+            // after a matching identification. If a device was found while the dialog was open,
+            // no file is opened and the method returns 0.
             if (iTransmissionOrFile == 1)
             { 
                 return 0;
@@ -60,10 +61,10 @@ namespace appEP4_IoT
 				_secondaryForm.Refresh();
                 // SafeInvoke marshals the cursor change onto the UI thread, because this method
                 // can be reached from the worker thread.
-                SafeInvoke((Action)(() =>
+                SafeInvoke(() =>
                 {
                     Cursor.Current = Cursors.WaitCursor;
-                }));
+                });
 				///Se o usuário deseja a aberturade arquivos "Apenas Visualizar"
 				iEP3or4 = _secondaryForm.IEP3or4;
                 if (iEP3or4 == 3 || iEP3or4 == 4)
@@ -107,7 +108,7 @@ namespace appEP4_IoT
         // Function: MakeConnectionTX
         // Método que tem o papel de comunicação do UART. Envia cada comando pela porta serial e aguarda a resposta (até 3 tentativas por comando).
         // Com a identificação (comando 0), guarda as versões, o código do produto e a senha; em seguida lê os comandos de configuração
-        // e grava os valores nas tabelas. Retorna 25, 27 ou 208 quando todos os comandos exigidos pela versão do firmware foram lidos, senão 0.
+        // e grava os valores nas tabelas. Retorna 25, 27 ou 208 quando todos os comandos exigidos pela versão do firmware foram lidos, 2 quando só a identificação foi lida, senão 0.
         //********************************************
         private int MakeConnectionTX(object sender)
         {
@@ -449,7 +450,7 @@ namespace appEP4_IoT
                                 //+ Verificação da resposta recebida conforme o estado de COM e TX (Save order)
                                 if ((iCommand >= 2 && iCommand <= 27) || iCommand == 208)
                                 {
-                                    #region else if (iCommand == 2) iNumberBytesForExtraction = 2; //dtCMD01_02
+                                    #region iNumberBytesForExtraction por comando
                                     if (iCommand == 2) iNumberBytesForExtraction = 2; //dtCMD01_02
                                     if (iCommand == 21) iNumberBytesForExtraction = 2; //dtCMD11_21
                                     if (iCommand == 22) iNumberBytesForExtraction = 1; //dtCMD12_22
@@ -632,10 +633,10 @@ namespace appEP4_IoT
         {
             // The wait cursor is set on the UI thread, because reboot may be reached from another
             // thread.
-            SafeInvoke((Action)(() =>
+            SafeInvoke(() =>
             {
                 Cursor.Current = Cursors.WaitCursor;
-            }));
+            });
             sPort = string.Empty;
             iModoExecucao = 0;
             // A running status is stopped through its own click handler while isOnTheStatus is
@@ -652,12 +653,12 @@ namespace appEP4_IoT
             iTransmissionOrFile = 0;
             // Printing is disabled and the TX/RX icons are restored on the UI thread, because
             // these are control properties.
-            SafeInvoke((Action)(() =>
+            SafeInvoke(() =>
             {
                 miFilePrint.Enabled = false;
                 btnTX.Image = Properties.Resources.icEP_IoT_TX;
                 btnRX.Image = Properties.Resources.icEP_IoT_RX;
-            }));
+            });
             iWhatID = 0;
             iEP3or4 = 0;
             sProductCode = "";

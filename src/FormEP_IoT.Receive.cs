@@ -88,7 +88,6 @@ namespace appEP4_IoT
                     SafeInvoke(() =>
                     {
                         DataView dvCMDS01_02 = new DataView(ds.Tables["dtCMD01_02"], rowFilter, "", DataViewRowState.CurrentRows);
-                        Int64 iATAS = Convert.ToInt64(dvCMDS01_02[0]["VL"]);
                         // Indexes 0 to 3 are the four sensor alarm thresholds and 4 to 7 the four
                         // trip thresholds. They share limits and differ only in their last
                         // argument.
@@ -175,13 +174,13 @@ namespace appEP4_IoT
                         if (Convert.ToString(Convert.ToInt64(dvCMD12_22[9]["VL"]), 2).PadLeft(16, '0').Substring(12, 1) == "1") rdbOn_SEN4.Checked = true; else rdbOff_SEN4.Checked = true;
                         // With an 8-character string, character 7 is bit 0 for relay 1 and
                         // character 4 is bit 3 for relay 4. Only the low four bits are used.
-                        rdbOnRL1.Checked = Convert.ToString(Convert.ToInt64(dvCMD12_22[10]["VL"]), 2).ToString().PadLeft(8, '0').Substring(7, 1) == "1" ? true : false;
+                        rdbOnRL1.Checked = Convert.ToString(Convert.ToInt64(dvCMD12_22[10]["VL"]), 2).PadLeft(8, '0').Substring(7, 1) == "1" ? true : false;
                         rdbOffRL1.Checked = !rdbOnRL1.Checked;
-                        rdbOnRL2.Checked = Convert.ToString(Convert.ToInt64(dvCMD12_22[10]["VL"]), 2).ToString().PadLeft(8, '0').Substring(6, 1) == "1" ? true : false;
+                        rdbOnRL2.Checked = Convert.ToString(Convert.ToInt64(dvCMD12_22[10]["VL"]), 2).PadLeft(8, '0').Substring(6, 1) == "1" ? true : false;
                         rdbOffRL2.Checked = !rdbOnRL2.Checked;
-                        rdbOnRL3.Checked = Convert.ToString(Convert.ToInt64(dvCMD12_22[10]["VL"]), 2).ToString().PadLeft(8, '0').Substring(5, 1) == "1" ? true : false;
+                        rdbOnRL3.Checked = Convert.ToString(Convert.ToInt64(dvCMD12_22[10]["VL"]), 2).PadLeft(8, '0').Substring(5, 1) == "1" ? true : false;
                         rdbOffRL3.Checked = !rdbOnRL3.Checked;
-                        rdbOnRL4.Checked = Convert.ToString(Convert.ToInt64(dvCMD12_22[10]["VL"]), 2).ToString().PadLeft(8, '0').Substring(4, 1) == "1" ? true : false;
+                        rdbOnRL4.Checked = Convert.ToString(Convert.ToInt64(dvCMD12_22[10]["VL"]), 2).PadLeft(8, '0').Substring(4, 1) == "1" ? true : false;
                         rdbOffRL4.Checked = !rdbOnRL4.Checked;
                         
                         // For equipment 121 with firmware 3.01 or later, the block below runs as
@@ -228,17 +227,17 @@ namespace appEP4_IoT
 
                         // This uses the same bit layout as the relays. Bit 0 is S1 and bit 3 is
                         // S4.
-                        rdbUT1OnS1.Checked = Convert.ToString(Convert.ToInt64(dvCMD12_22[13]["VL"]), 2).ToString().PadLeft(8, '0').Substring(7, 1) == "1" ? true : false;
+                        rdbUT1OnS1.Checked = Convert.ToString(Convert.ToInt64(dvCMD12_22[13]["VL"]), 2).PadLeft(8, '0').Substring(7, 1) == "1" ? true : false;
                         rdbUT1OffS1.Checked = !rdbUT1OnS1.Checked;
-                        rdbUT1OnS2.Checked = Convert.ToString(Convert.ToInt64(dvCMD12_22[13]["VL"]), 2).ToString().PadLeft(8, '0').Substring(6, 1) == "1" ? true : false;
+                        rdbUT1OnS2.Checked = Convert.ToString(Convert.ToInt64(dvCMD12_22[13]["VL"]), 2).PadLeft(8, '0').Substring(6, 1) == "1" ? true : false;
                         rdbUT1OffS2.Checked = !rdbUT1OnS2.Checked;
-                        rdbUT1OnS3.Checked = Convert.ToString(Convert.ToInt64(dvCMD12_22[13]["VL"]), 2).ToString().PadLeft(8, '0').Substring(5, 1) == "1" ? true : false;
+                        rdbUT1OnS3.Checked = Convert.ToString(Convert.ToInt64(dvCMD12_22[13]["VL"]), 2).PadLeft(8, '0').Substring(5, 1) == "1" ? true : false;
                         rdbUT1OffS3.Checked = !rdbUT1OnS3.Checked;
-                        rdbUT1OnS4.Checked = Convert.ToString(Convert.ToInt64(dvCMD12_22[13]["VL"]), 2).ToString().PadLeft(8, '0').Substring(4, 1) == "1" ? true : false;
+                        rdbUT1OnS4.Checked = Convert.ToString(Convert.ToInt64(dvCMD12_22[13]["VL"]), 2).PadLeft(8, '0').Substring(4, 1) == "1" ? true : false;
                         rdbUT1OffS4.Checked = !rdbUT1OnS4.Checked;
 
                         // Only bit 0 decides the ESP state.
-                        rdbESP_On.Checked = Convert.ToString(Convert.ToInt64(dvCMD12_22[14]["VL"]), 2).ToString().PadLeft(8, '0').Substring(7, 1) == "1" ? true : false;
+                        rdbESP_On.Checked = Convert.ToString(Convert.ToInt64(dvCMD12_22[14]["VL"]), 2).PadLeft(8, '0').Substring(7, 1) == "1" ? true : false;
                         rdbESP_Off.Checked = !rdbESP_On.Checked;                               
 
                         if (EQUIPMENT == 122 || ftFirmwareVersion >= 3.01f)
@@ -258,7 +257,7 @@ namespace appEP4_IoT
                             }
 
                             // Only bit 0 of index 15 is used for PDC.
-                            rdbOn_PDC.Checked = Convert.ToString(Convert.ToInt64(dvCMD12_22[15]["VL"]), 2).ToString().PadLeft(8, '0').Substring(7, 1) == "1" ? true : false;
+                            rdbOn_PDC.Checked = Convert.ToString(Convert.ToInt64(dvCMD12_22[15]["VL"]), 2).PadLeft(8, '0').Substring(7, 1) == "1" ? true : false;
                             rdbOff_PDC.Checked = !rdbOn_PDC.Checked;
 
                         }
@@ -268,8 +267,8 @@ namespace appEP4_IoT
                     SafeInvoke(() =>
                     {
                         DataView dvCMD13_23 = new DataView(ds.Tables["dtCMD13_23"], rowFilter, "", DataViewRowState.CurrentRows);
-                        txtWiFiUser.Text = MakeTheDataJoin_Login(0, dvCMD13_23);
-                        txtWiFiPassword.Text = MakeTheDataJoin_Login(1, dvCMD13_23);
+                        txtWiFiUser.Text = MakeTheDataJoin_Login(iUser, dvCMD13_23);
+                        txtWiFiPassword.Text = MakeTheDataJoin_Login(iPass, dvCMD13_23);
                         // The ESP handler is called again so that controls depending on the ESP
                         // state follow the value just loaded.
                         rdbESP_Off_CheckedChanged(sender, e);
@@ -279,8 +278,8 @@ namespace appEP4_IoT
                     SafeInvoke(() =>
                     {
                         DataView dvCMD14_24 = new DataView(ds.Tables["dtCMD14_24"], rowFilter, "", DataViewRowState.CurrentRows);
-                        txtLatitude.Text = MakeTheDataJoin_GPS(0, dvCMD14_24).ToString();
-                        txtLongitude.Text = MakeTheDataJoin_GPS(1, dvCMD14_24).ToString();
+                        txtLatitude.Text = MakeTheDataJoin_GPS(iLAT, dvCMD14_24).ToString();
+                        txtLongitude.Text = MakeTheDataJoin_GPS(iLNG, dvCMD14_24).ToString();
                     });
 
                     #endregion
@@ -316,7 +315,7 @@ namespace appEP4_IoT
                         SafeInvoke(() =>
                         {
                             DataView dvCMD16_26 = new DataView(ds.Tables["dtCMD16_26"], rowFilter, "", DataViewRowState.CurrentRows);
-                            rdbIPWLAN_On.Checked = Convert.ToString(Convert.ToInt64(dvCMD16_26[0]["VL"]), 2).ToString().PadLeft(8, '0').Substring(7, 1) == "1" ? true : false;
+                            rdbIPWLAN_On.Checked = Convert.ToString(Convert.ToInt64(dvCMD16_26[0]["VL"]), 2).PadLeft(8, '0').Substring(7, 1) == "1" ? true : false;
                             rdbIPWLAN_Off.Checked = !rdbIPWLAN_On.Checked;
                             // The click handlers are run without a mouse event so that the enabled
                             // state of the address fields matches the loaded flag.
@@ -336,7 +335,7 @@ namespace appEP4_IoT
 
                             // The LAN flag sits at index 13, after the 13 Wi-Fi values. Indexes 14
                             // to 25 follow in the same IP, mask and gateway order.
-                            rdbIPLAN_On.Checked = Convert.ToString(Convert.ToInt64(dvCMD16_26[13]["VL"]), 2).ToString().PadLeft(8, '0').Substring(7, 1) == "1" ? true : false;
+                            rdbIPLAN_On.Checked = Convert.ToString(Convert.ToInt64(dvCMD16_26[13]["VL"]), 2).PadLeft(8, '0').Substring(7, 1) == "1" ? true : false;
                             rdbIPLAN_Off.Checked = !rdbIPLAN_On.Checked;
                             nudIPLan01.Value = chk.CheckTheValuesOfTheVariables(nudIPLan01, 0, 255, 0, 1, 0, Convert.ToInt64(dvCMD16_26[14]["VL"]).ToString(), 0);
                             nudIPLan02.Value = chk.CheckTheValuesOfTheVariables(nudIPLan02, 0, 255, 0, 1, 0, Convert.ToInt64(dvCMD16_26[15]["VL"]).ToString(), 0);
@@ -351,25 +350,25 @@ namespace appEP4_IoT
                             nudGateway03.Value = chk.CheckTheValuesOfTheVariables(nudGateway03, 0, 255, 0, 1, 0, Convert.ToInt64(dvCMD16_26[24]["VL"]).ToString(), 0);
                             nudGateway04.Value = chk.CheckTheValuesOfTheVariables(nudGateway04, 0, 255, 0, 1, 0, Convert.ToInt64(dvCMD16_26[25]["VL"]).ToString(), 0);
 
-                            int c27 = Convert.ToInt16(dvCMD16_26[26]["VL"]);
+                            int iDay = Convert.ToInt16(dvCMD16_26[26]["VL"]);
                             // The day is clamped: 0 or less becomes 1, and 32 or more becomes 30.
                             // For example, 45 becomes 30.
-                            c27 = (c27 > 0 && c27 < 32) ? c27 : (c27 < 1) ? 1 : 30; // dia
-                            int c28 = Convert.ToInt16(dvCMD16_26[27]["VL"]);
+                            iDay = (iDay > 0 && iDay < 32) ? iDay : (iDay < 1) ? 1 : 30; // dia
+                            int iMonth = Convert.ToInt16(dvCMD16_26[27]["VL"]);
                             // The month is clamped: 0 or less becomes 1, and 13 or more becomes
                             // 12.
-                            c28 = (c28 > 0 && c28 < 13) ? c28 : (c28 < 1) ? 1 : 12; // mês
-                            int c29 = Convert.ToInt16(dvCMD16_26[28]["VL"]);
+                            iMonth = (iMonth > 0 && iMonth < 13) ? iMonth : (iMonth < 1) ? 1 : 12; // mês
+                            int iYear = Convert.ToInt16(dvCMD16_26[28]["VL"]);
                             // A year outside 1 to 98 is replaced with the two last digits of the
                             // current year.
-                            c29 = (c29 > 0 && c29 < 99) ? c29 : (DateTime.Now.Year % 100); // ano
+                            iYear = (iYear > 0 && iYear < 99) ? iYear : (DateTime.Now.Year % 100); // ano
 
                             // The text is built in day/month/year order and parsed in that order
                             // (pt-BR), whatever the current culture.
-                            dtpManufacturingDate.Value = Convert.ToDateTime(c27.ToString() + "/" + c28.ToString() + "/" + c29.ToString(), System.Globalization.CultureInfo.GetCultureInfo("pt-BR"));
+                            dtpManufacturingDate.Value = Convert.ToDateTime(iDay.ToString() + "/" + iMonth.ToString() + "/" + iYear.ToString(), System.Globalization.CultureInfo.GetCultureInfo("pt-BR"));
                             // The enabled flag is bit 0 of index 29. The table must hold at least
                             // 30 rows with MP 26.
-                            rdbEnabled.Checked = Convert.ToString(Convert.ToInt64(dvCMD16_26[29]["VL"]), 2).ToString().PadLeft(8, '0').Substring(7, 1) == "1" ? true : false;
+                            rdbEnabled.Checked = Convert.ToString(Convert.ToInt64(dvCMD16_26[29]["VL"]), 2).PadLeft(8, '0').Substring(7, 1) == "1" ? true : false;
                             rdbDisabled.Checked = !rdbEnabled.Checked;
                         });
                     }
@@ -388,7 +387,7 @@ namespace appEP4_IoT
                             if (dvCMD208_209.Count == 0) return;
 
                             // Index 0 is not read. The DNS flag is bit 0 of index 1.
-                            rdbDNS_On.Checked = Convert.ToString(Convert.ToInt64(dvCMD208_209[1]["VL"]), 2).ToString().PadLeft(8, '0').Substring(7, 1) == "1" ? true : false;
+                            rdbDNS_On.Checked = Convert.ToString(Convert.ToInt64(dvCMD208_209[1]["VL"]), 2).PadLeft(8, '0').Substring(7, 1) == "1" ? true : false;
                             rdbDNS_Off.Checked = !rdbDNS_On.Checked;
                             if (rdbDNS_On.Checked) { rdbDNS_On_MouseClick(sender, null); } else { rdbDNS_Off_MouseClick(sender, null); }
                                 
@@ -413,8 +412,7 @@ namespace appEP4_IoT
                         // The form is sent back so the message box stays on top.
                         this.SendToBack(); // envia este formulário para traz enquanto o MessageBox fica em destaque
                         cm.spSucess.Play(); // exibe som indicando de sucesso na operação
-                        string msg = ClassLanguages.RetornaMensagem("TransmissaoSucessoRecebida");
-                        MessageBox.Show("     " + msg, ClassLanguages.RetornaMensagem("Informacao"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show("     " + ClassLanguages.RetornaMensagem("TransmissaoSucessoRecebida"), ClassLanguages.RetornaMensagem("Informacao"), MessageBoxButtons.OK, MessageBoxIcon.Information);
                     });
                     // Timer-driven packet checks resume only after a successful load. On failure
                     // the flag is left unchanged.

@@ -22,9 +22,9 @@ namespace appEP4_IoT {
             if(mySerialPort == null) {
                 bAlreadyIdentified = false;
                 this.makeIdentificationPanel();
-                SafeInvoke(new System.Action(() => {
+                SafeInvoke(() => {
                     Cursor.Current = Cursors.Default;
-                }));
+                });
                 isBreak = true;
             }
             return isBreak;
@@ -70,7 +70,7 @@ namespace appEP4_IoT {
             // entries (password). Spaces are dropped anywhere in the text, not only at the ends.
             int iFirstValue = 0;
             int iLastValue = 0;
-            if (iUP == 0) {
+            if (iUP == iUser) {
                 iFirstValue = 0;
                 iLastValue = 40;
             } else {
@@ -94,7 +94,7 @@ namespace appEP4_IoT {
             string sUP_Value = string.Empty;
             int iFirstValue = 0;
             int iLastValue = 0;
-            if (iUP == 0) {
+            if (iUP == iUser) {
                 iFirstValue = 0;
                 iLastValue = 40;
             } else {
@@ -121,13 +121,13 @@ namespace appEP4_IoT {
             byte B2 = 0;
             byte B3 = 0;
             // Any iLL other than 0 or 1 leaves all four bytes at zero, which gives 0.0f.
-            if (iLL == 0) {
+            if (iLL == iLAT) {
                 B0 = Convert.ToByte(listData[0]);
                 B1 = Convert.ToByte(listData[1]);
                 B2 = Convert.ToByte(listData[2]);
                 B3 = Convert.ToByte(listData[3]);
             }
-            if (iLL == 1) {
+            if (iLL == iLNG) {
                 B0 = Convert.ToByte(listData[4]);
                 B1 = Convert.ToByte(listData[5]);
                 B2 = Convert.ToByte(listData[6]);
@@ -138,8 +138,7 @@ namespace appEP4_IoT {
             // BitConverter reads little-endian here. For example, stored 63,128,0,0 gives
             // {0,0,128,63}, which is 1.0f.
             byte[] data = { B3, B2, B1, B0 };
-            float myFloat = BitConverter.ToSingle(data, 0);
-            return myFloat;
+            return BitConverter.ToSingle(data, 0);
         }
         /// <summary>
         /// Faz a junção em um valor float no formato DataView para Longitude e Latitude
@@ -149,13 +148,13 @@ namespace appEP4_IoT {
             byte B1 = 0;
             byte B2 = 0;
             byte B3 = 0;
-            if (iLL == 0) {
+            if (iLL == iLAT) {
                 B0 = Convert.ToByte(Convert.ToInt64(dv[0]["VL"]));
                 B1 = Convert.ToByte(Convert.ToInt64(dv[1]["VL"]));
                 B2 = Convert.ToByte(Convert.ToInt64(dv[2]["VL"]));
                 B3 = Convert.ToByte(Convert.ToInt64(dv[3]["VL"]));
             }
-            if (iLL == 1) {
+            if (iLL == iLNG) {
                 B0 = Convert.ToByte(Convert.ToInt64(dv[4]["VL"]));
                 B1 = Convert.ToByte(Convert.ToInt64(dv[5]["VL"]));
                 B2 = Convert.ToByte(Convert.ToInt64(dv[6]["VL"]));
@@ -163,8 +162,7 @@ namespace appEP4_IoT {
             }
 
             byte[] data = { B3, B2, B1, B0 };
-            float myFloat = BitConverter.ToSingle(data, 0);
-            return myFloat;
+            return BitConverter.ToSingle(data, 0);
         }
         /// <summary>
         /// Faz a junção em uma string no formato MAC Address List<string>
@@ -207,19 +205,19 @@ namespace appEP4_IoT {
         /// <summary>
         /// Faz a quebra dos dados para serem salvos em um arquivo de referência (EE Format)
         /// </summary>
-        private System.Collections.Generic.List<string> MakeTheDataSplit_Login(int iUP, string listData) {
+        private System.Collections.Generic.List<string> MakeTheDataSplit_Login(int iUP, string sText) {
             // The output has a fixed length of 40 entries for iUP 0 and 41 for iUP 1. Shorter text
             // is padded with "0" and longer text is cut off. Any other iUP gives an empty list. A
             // character above 255 makes Convert.ToByte throw.
             System.Collections.Generic.List<string> list = new List<string>();
-            int iInt = 0;
-            if (iUP == 0) iInt = 40;
-            if (iUP == 1) iInt = 41;
-            int llength = listData.Length;
+            int iListLength = 0;
+            if (iUP == iUser) iListLength = 40;
+            if (iUP == iPass) iListLength = 41;
+            int iTextLength = sText.Length;
             byte b = 0;
-            for (int iCount = 0; iCount < iInt; iCount++) {
+            for (int iCount = 0; iCount < iListLength; iCount++) {
                 b = 0;
-                if (iCount < llength) b = Convert.ToByte(Convert.ToChar(listData.Substring(iCount, 1)));
+                if (iCount < iTextLength) b = Convert.ToByte(Convert.ToChar(sText.Substring(iCount, 1)));
                 list.Add(b.ToString());
             }
             return list;
@@ -242,9 +240,9 @@ namespace appEP4_IoT {
 
             this.spSucess.Play();
 
-            SafeInvoke(new System.Action(() => {
+            SafeInvoke(() => {
                 Cursor.Current = Cursors.WaitCursor;
-            }));
+            });
             if (!System.IO.Directory.Exists(this.readRegistry("Path") + "\\EP4_IoT")) System.IO.Directory.CreateDirectory(this.readRegistry("Path") + "\\EP4_IoT");
             string sDestiny = this.readRegistry("Path") + "\\EP4_IoT\\EP4_IoTTxView.txt";
             // The report is emptied first and then opened for appending, so each transfer writes a
@@ -321,7 +319,7 @@ namespace appEP4_IoT {
                     // Each packet is tried up to 3 times, with a 1000 ms wait before reading the
                     // reply. A packet can therefore take about 3.1 s, including the 100 ms pause
                     // after it.
-                    for (int iHelpMe = 0; iHelpMe < 3; iHelpMe++) {
+                    for (int iAttempt = 0; iAttempt < 3; iAttempt++) {
                         this.iModoTransmissao = 0;
                         this.makesAssemblyGlobalProtocol(iModoTransmissao, iLocation, dtTX, iNumberBytesForExtraction);
                         System.Threading.Thread.Sleep(this.iTimeout);
@@ -341,8 +339,7 @@ namespace appEP4_IoT {
                             }
                             // A packet counts as confirmed only when the check returns 1.
                             // Otherwise the next attempt resends the packet.
-                            int icompose = cm.VerificaPacote(data, 210, bytes);
-                            if (icompose == 1) {
+                            if (cm.VerificaPacote(data, 210, bytes) == 1) {
                                 if (iLocation == 1) { bVerifyPack[0] = true; break; }
                                 if (iLocation == 11) { bVerifyPack[1] = true; break; }
                                 if (iLocation == 12) { bVerifyPack[2] = true; break; }
@@ -378,8 +375,7 @@ namespace appEP4_IoT {
 
                 if (isSuccess) {
                     spSucess.Play();
-                    string sMessageError = this.mTR("TransmissaoSucesso");
-                    MessageBox.Show(sMessageError, this.mTR("Informacao"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(this.mTR("TransmissaoSucesso"), this.mTR("Informacao"), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 } else {
                     string sMessageError = this.mTR("OAplicativoTentouVariasTransmissoes");
                     sMessageError = sMessageError + "\n\n     " + this.mTR("NenhumSucesso");
@@ -398,9 +394,9 @@ namespace appEP4_IoT {
                 if (mySerialPort.IsOpen) mySerialPort.Close();
                 MessageBox.Show("     " + this.mTR("OAplicativoTentouVariasTransmissoes") + "\n\n     " + this.mTR("NenhumSucesso"), this.mTR("Atencao") + " - E3", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             } finally {
-                SafeInvoke(new System.Action(() => {
+                SafeInvoke(() => {
                     Cursor.Current = Cursors.Default;
-                }));
+                });
                 tw.Close();
                 this.isException = false;
                 this.bTX_Click = false;

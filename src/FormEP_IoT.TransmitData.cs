@@ -232,16 +232,16 @@ namespace appEP4_IoT
 
                 List<String> lsDivid = new List<string>();
                 // Each element of the list is converted to a decimal and sent as one byte, so the
-                // split must return numeric strings. The first argument is 0 for the user name and
-                // 1 for the password.
-                lsDivid = MakeTheDataSplit_Login(0, txtWiFiUser.Text);
+                // split must return numeric strings. The first argument is iUser for the user name
+                // and iPass for the password.
+                lsDivid = MakeTheDataSplit_Login(iUser, txtWiFiUser.Text);
                 for (int X = 0; X < lsDivid.Count; X++)
                 {
                     // The user records are added before the password records, and that order is
                     // what the device receives.
                     dtTX.Rows.Add(makeLogRecordToTX(Convert.ToDecimal(lsDivid[X]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, dtTX, iPart));
                 }
-                lsDivid = MakeTheDataSplit_Login(1, txtWiFiPassword.Text);
+                lsDivid = MakeTheDataSplit_Login(iPass, txtWiFiPassword.Text);
                 for (int Y = 0; Y < lsDivid.Count; Y++)
                 {
                     dtTX.Rows.Add(makeLogRecordToTX(Convert.ToDecimal(lsDivid[Y]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, dtTX, iPart));
@@ -258,20 +258,20 @@ namespace appEP4_IoT
                 // BitConverter returns the float's bytes in machine order, which is little-endian
                 // on Windows. Adding index 3 first therefore sends the most significant byte
                 // first. Example: 1.0f is 0x3F800000, which is sent as 3F, 80, 00, 00.
-                byte[] fl1 = BitConverter.GetBytes(fLatitude);
-                dtTX.Rows.Add(makeLogRecordToTX(Convert.ToDecimal(fl1[3]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, dtTX, iPart));
-                dtTX.Rows.Add(makeLogRecordToTX(Convert.ToDecimal(fl1[2]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, dtTX, iPart));
-                dtTX.Rows.Add(makeLogRecordToTX(Convert.ToDecimal(fl1[1]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, dtTX, iPart));
-                dtTX.Rows.Add(makeLogRecordToTX(Convert.ToDecimal(fl1[0]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, dtTX, iPart));
+                byte[] byteLatitude = BitConverter.GetBytes(fLatitude);
+                dtTX.Rows.Add(makeLogRecordToTX(Convert.ToDecimal(byteLatitude[3]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, dtTX, iPart));
+                dtTX.Rows.Add(makeLogRecordToTX(Convert.ToDecimal(byteLatitude[2]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, dtTX, iPart));
+                dtTX.Rows.Add(makeLogRecordToTX(Convert.ToDecimal(byteLatitude[1]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, dtTX, iPart));
+                dtTX.Rows.Add(makeLogRecordToTX(Convert.ToDecimal(byteLatitude[0]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, dtTX, iPart));
 
                 // Same byte order as the latitude: most significant byte first, four one-byte
                 // records.
                 float fLongitude = (float)Convert.ToDouble(txtLongitude.Text);
-                byte[] fl2 = BitConverter.GetBytes(fLongitude);
-                dtTX.Rows.Add(makeLogRecordToTX(Convert.ToDecimal(fl2[3]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, dtTX, iPart));
-                dtTX.Rows.Add(makeLogRecordToTX(Convert.ToDecimal(fl2[2]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, dtTX, iPart));
-                dtTX.Rows.Add(makeLogRecordToTX(Convert.ToDecimal(fl2[1]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, dtTX, iPart));
-                dtTX.Rows.Add(makeLogRecordToTX(Convert.ToDecimal(fl2[0]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, dtTX, iPart));
+                byte[] byteLongitude = BitConverter.GetBytes(fLongitude);
+                dtTX.Rows.Add(makeLogRecordToTX(Convert.ToDecimal(byteLongitude[3]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, dtTX, iPart));
+                dtTX.Rows.Add(makeLogRecordToTX(Convert.ToDecimal(byteLongitude[2]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, dtTX, iPart));
+                dtTX.Rows.Add(makeLogRecordToTX(Convert.ToDecimal(byteLongitude[1]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, dtTX, iPart));
+                dtTX.Rows.Add(makeLogRecordToTX(Convert.ToDecimal(byteLongitude[0]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, dtTX, iPart));
             }
 
             if (iPart == 15)
