@@ -27,44 +27,44 @@ namespace appEP4_IoT
             // one decimal place is stored as -50 + 1000 = 950. Humidity and time values use offset
             // 0.
             iPlus = 1000;
-            iLine = makeLogRecordToTX(nudATASEN1.Value, (int)nudATASEN1.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(nudATASEN2.Value, (int)nudATASEN2.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(nudATASEN3.Value, (int)nudATASEN3.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(nudATASEN4.Value, (int)nudATASEN4.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(nudDTASEN1.Value, (int)nudDTASEN1.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(nudDTASEN2.Value, (int)nudDTASEN2.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(nudDTASEN3.Value, (int)nudDTASEN3.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(nudDTASEN4.Value, (int)nudDTASEN4.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudATASEN1.Value, nudATASEN1.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudATASEN2.Value, nudATASEN2.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudATASEN3.Value, nudATASEN3.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudATASEN4.Value, nudATASEN4.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudDTASEN1.Value, nudDTASEN1.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudDTASEN2.Value, nudDTASEN2.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudDTASEN3.Value, nudDTASEN3.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudDTASEN4.Value, nudDTASEN4.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
             iPlus = 0;
-            iLine = makeLogRecordToTX(nudHDA.Value, (int)nudHDA.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(nudTDR.Value, (int)nudTDR.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudHDA.Value, nudHDA.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudTDR.Value, nudTDR.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
             iPlus = 1000;
-            iLine = makeLogRecordToTX(nudTARG1SEN1.Value, (int)nudTARG1SEN1.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(nudTARG1SEN2.Value, (int)nudTARG1SEN2.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(nudTARG1SEN3.Value, (int)nudTARG1SEN3.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(nudTARG1SEN4.Value, (int)nudTARG1SEN4.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudTARG1SEN1.Value, nudTARG1SEN1.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudTARG1SEN2.Value, nudTARG1SEN2.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudTARG1SEN3.Value, nudTARG1SEN3.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudTARG1SEN4.Value, nudTARG1SEN4.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
             iPlus = 0;
-            iLine = makeLogRecordToTX(nudHDR.Value, (int)nudHDR.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudHDR.Value, nudHDR.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
             iPlus = 1000;
-            iLine = makeLogRecordToTX(nudRANGInicialSEN1.Value, (int)nudRANGInicialSEN1.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(nudRANGInicialSEN2.Value, (int)nudRANGInicialSEN2.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(nudRANGInicialSEN3.Value, (int)nudRANGInicialSEN3.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(nudRANGInicialSEN4.Value, (int)nudRANGInicialSEN4.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(nudRANGFinalSEN1.Value, (int)nudRANGFinalSEN1.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(nudRANGFinalSEN2.Value, (int)nudRANGFinalSEN2.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(nudRANGFinalSEN3.Value, (int)nudRANGFinalSEN3.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(nudRANGFinalSEN4.Value, (int)nudRANGFinalSEN4.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudRANGInicialSEN1.Value, nudRANGInicialSEN1.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudRANGInicialSEN2.Value, nudRANGInicialSEN2.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudRANGInicialSEN3.Value, nudRANGInicialSEN3.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudRANGInicialSEN4.Value, nudRANGInicialSEN4.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudRANGFinalSEN1.Value, nudRANGFinalSEN1.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudRANGFinalSEN2.Value, nudRANGFinalSEN2.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudRANGFinalSEN3.Value, nudRANGFinalSEN3.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudRANGFinalSEN4.Value, nudRANGFinalSEN4.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
 
             // Each part restarts at row 0 because it writes to a separate table.
             iPart = 11;
             iLine = 0;
             iNumberBytesForExtraction = 2;
             iPlus = 1000;
-            iLine = makeLogRecordToTX(nudOF7TemperatureS1.Value, (int)nudOF7TemperatureS1.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(nudOF7TemperatureS2.Value, (int)nudOF7TemperatureS2.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(nudOF7TemperatureS3.Value, (int)nudOF7TemperatureS3.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(nudOF7TemperatureS4.Value, (int)nudOF7TemperatureS4.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(nudOF7CurrentOutput.Value, (int)nudOF7CurrentOutput.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudOF7TemperatureS1.Value, nudOF7TemperatureS1.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudOF7TemperatureS2.Value, nudOF7TemperatureS2.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudOF7TemperatureS3.Value, nudOF7TemperatureS3.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudOF7TemperatureS4.Value, nudOF7TemperatureS4.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudOF7CurrentOutput.Value, nudOF7CurrentOutput.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
 
             iPart = 12;
             iLine = 0;
@@ -73,7 +73,7 @@ namespace appEP4_IoT
             iDecimalPlaces = 0;
             // The ERS value is stored with its own decimal places. Every later entry in this part
             // forces 0 decimal places through iDecimalPlaces.
-            iLine = makeLogRecordToTX(nudERS.Value, (int)nudERS.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudERS.Value, nudERS.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
             // Each flag byte starts from ResetVariavel and sets only the bits of the checked
             // options. Bits that are not set keep whatever ResetVariavel leaves in them.
             ResetVariavel();
@@ -119,7 +119,7 @@ namespace appEP4_IoT
             // Combo entries store the selected index. An empty selection gives -1, which fails in
             // Convert.ToInt16 only if it falls outside the range.
             iLine = makeLogRecordToTX(cmbCanalDeSaida.SelectedIndex, iDecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(nudTOC.Value, (int)nudTOC.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(nudTOC.Value, nudTOC.DecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
 
             ResetVariavel();
             if (rdbUT1OnS1.Checked) b00 = "1";
@@ -153,15 +153,15 @@ namespace appEP4_IoT
             iDecimalPlaces = 0;
 
             List<string> lstS01 = new List<string>();
-            // Login and password are split into numeric strings, one per row. The text length
-            // therefore decides how many rows of part 13 get filled.
-            lstS01 = MakeTheDataSplit_Login(0, txtWiFiUser.Text);
+            // Login and password are split into numeric strings, one per row: always 40 rows for
+            // the login and 41 for the password, shorter text padded with 0.
+            lstS01 = MakeTheDataSplit_Login(iUser, txtWiFiUser.Text);
             for (int i = 0; i < lstS01.Count; i++)
             {
                 iLine = makeLogRecordToTX(Convert.ToDecimal(lstS01[i]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
             }
 
-            lstS01 = MakeTheDataSplit_Login(1, txtWiFiPassword.Text);
+            lstS01 = MakeTheDataSplit_Login(iPass, txtWiFiPassword.Text);
             for (int i = 0; i < lstS01.Count; i++)
             {
                 iLine = makeLogRecordToTX(Convert.ToDecimal(lstS01[i]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
@@ -175,21 +175,21 @@ namespace appEP4_IoT
 
             // The text is parsed with the current culture, so the decimal separator follows the
             // active language. Text that is not a number throws out of the whole method.
-            var fff = (float)Convert.ToDouble(txtLatitude.Text);
-            byte[] BPrecoVendaAvistaV = BitConverter.GetBytes(fff);
+            var fLatitude = (float)Convert.ToDouble(txtLatitude.Text);
+            byte[] byteLatitude = BitConverter.GetBytes(fLatitude);
             // BitConverter gives the bytes in machine order, which is little-endian on Windows.
             // Index 3 is sent first so the float goes out most significant byte first.
-            iLine = makeLogRecordToTX(Convert.ToDecimal(BPrecoVendaAvistaV[3]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(Convert.ToDecimal(BPrecoVendaAvistaV[2]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(Convert.ToDecimal(BPrecoVendaAvistaV[1]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(Convert.ToDecimal(BPrecoVendaAvistaV[0]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(Convert.ToDecimal(byteLatitude[3]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(Convert.ToDecimal(byteLatitude[2]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(Convert.ToDecimal(byteLatitude[1]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(Convert.ToDecimal(byteLatitude[0]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
 
-            var fff2 = (float)Convert.ToDouble(txtLongitude.Text);
-            byte[] BPrecoVendaAvistaV2 = BitConverter.GetBytes(fff2);
-            iLine = makeLogRecordToTX(Convert.ToDecimal(BPrecoVendaAvistaV2[3]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(Convert.ToDecimal(BPrecoVendaAvistaV2[2]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(Convert.ToDecimal(BPrecoVendaAvistaV2[1]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
-            iLine = makeLogRecordToTX(Convert.ToDecimal(BPrecoVendaAvistaV2[0]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            var fLongitude = (float)Convert.ToDouble(txtLongitude.Text);
+            byte[] byteLongitude = BitConverter.GetBytes(fLongitude);
+            iLine = makeLogRecordToTX(Convert.ToDecimal(byteLongitude[3]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(Convert.ToDecimal(byteLongitude[2]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(Convert.ToDecimal(byteLongitude[1]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
+            iLine = makeLogRecordToTX(Convert.ToDecimal(byteLongitude[0]), iDecimalPlaces, iPlus, iNumberBytesForExtraction, iLine, iPart);
 
             // iPart is 14 here, so this block is skipped as written.
             if (iPart == 15)
@@ -203,8 +203,8 @@ namespace appEP4_IoT
             }
         }
 
-        ///Backup. Used.
-        public int makeLogRecordToTX(decimal dValue, int iDecimalPlaces, int iPlus1000, int iLineNumbersForExtraction, int iLine, int iPart)
+        ///Backup.
+        public int makeLogRecordToTX(decimal dValue, int iDecimalPlaces, int iPlus1000, int iNumberBytesForExtraction, int iLine, int iPart)
         {
             string sSeries = string.Empty;
             // The row is only a scratch holder for the derived fields. It is never added to
@@ -216,10 +216,10 @@ namespace appEP4_IoT
             int iValoresAux = Convert.ToInt32(Convert.ToDouble(dValue) * Math.Pow(10, iDecimalPlaces)) + iPlus1000;
             // The width only pads the bit string shown in column 5. The value written to the table
             // is the full integer, and only 1 to 4 bytes get a bit string.
-            if (iLineNumbersForExtraction == 1) sSeries = Convert.ToString(iValoresAux, 2).PadLeft(8, '0');
-            if (iLineNumbersForExtraction == 2) sSeries = Convert.ToString(iValoresAux, 2).PadLeft(16, '0');
-            if (iLineNumbersForExtraction == 3) sSeries = Convert.ToString(iValoresAux, 2).PadLeft(24, '0');
-            if (iLineNumbersForExtraction == 4) sSeries = Convert.ToString(iValoresAux, 2).PadLeft(32, '0');
+            if (iNumberBytesForExtraction == 1) sSeries = Convert.ToString(iValoresAux, 2).PadLeft(8, '0');
+            if (iNumberBytesForExtraction == 2) sSeries = Convert.ToString(iValoresAux, 2).PadLeft(16, '0');
+            if (iNumberBytesForExtraction == 3) sSeries = Convert.ToString(iValoresAux, 2).PadLeft(24, '0');
+            if (iNumberBytesForExtraction == 4) sSeries = Convert.ToString(iValoresAux, 2).PadLeft(32, '0');
 
             // The row index into the command table is the current line, so each call's position
             // fixes which table row it fills. Inserting or reordering calls shifts every row after
@@ -548,12 +548,12 @@ namespace appEP4_IoT
             if (fpc.DialogResult == DialogResult.OK)
             {
                 iCommand = 107;
-                string S = (fpc.SPasswordOut);
-                // The password is taken as a 16-bit value and split into a high byte A and a low
-                // byte B. For example, 1234 gives A = 4 and B = 210. Values above 32767 or text
-                // that is not a number throw here, outside the try block.
-                int A = Convert.ToInt16(Convert.ToString(Convert.ToInt16(S), 2).PadLeft(16, '0').Substring(0, 8), 2);
-                int B = Convert.ToInt16(Convert.ToString(Convert.ToInt16(S), 2).PadLeft(16, '0').Substring(8, 8), 2);
+                string sNewPassword = fpc.SPasswordOut;
+                // The password is taken as a 16-bit value and split into a high byte and a low
+                // byte. For example, 1234 gives iHighByte = 4 and iLowByte = 210. Values above
+                // 32767 or text that is not a number throw here, outside the try block.
+                int iHighByte = Convert.ToInt16(Convert.ToString(Convert.ToInt16(sNewPassword), 2).PadLeft(16, '0').Substring(0, 8), 2);
+                int iLowByte = Convert.ToInt16(Convert.ToString(Convert.ToInt16(sNewPassword), 2).PadLeft(16, '0').Substring(8, 8), 2);
                 // Sends the frame up to three times. The loop stops early only when a valid reply
                 // for command 107 has been read.
                 for (int i = 0; i < 3; i++)
@@ -567,11 +567,11 @@ namespace appEP4_IoT
                     byteTX[2] = 3;
                     byteTX[3] = EQUIPMENT;
                     // The low byte goes before the high byte. The reply is rebuilt in the same
-                    // order, xxx[2] as high and xxx[1] as low.
-                    byteTX[4] = B;
-                    byteTX[5] = A;
-                    // The CRC covers the first six bytes, header through A, so it must be computed
-                    // after they are set.
+                    // order, lstReturn[2] as high and lstReturn[1] as low.
+                    byteTX[4] = iLowByte;
+                    byteTX[5] = iHighByte;
+                    // The CRC covers the first six bytes, header through the high byte, so it must
+                    // be computed after they are set.
                     byteTX[6] = Convert.ToByte(cm.CalcCRC(byteTX, 6));
                     byteTX[7] = 128;
                     try
@@ -594,7 +594,7 @@ namespace appEP4_IoT
                     // is taken as the whole reply.
                     Thread.Sleep(iTimeout);
                     bytes = mySerialPort.BytesToRead;
-                    #region [£ Make_Reading_Data_Communication_Stream() ]
+                    #region Reading the reply
                     if (bytes != 0)
                     {
                         byte[] BufferData = new byte[bytes];
@@ -611,25 +611,23 @@ namespace appEP4_IoT
                         }
                         // 210 is the header the reply must carry, in place of the 200 that was
                         // sent.
-                        int Return = (cm.VerificaPacote(BufferData, 210, bytes));
-                        if (Return == 1)
+                        if (cm.VerificaPacote(BufferData, 210, bytes) == 1)
                         {
-                            List<string> xxx = ExtracaoDosDados_VariosEquipamentos_ExtracaoDeNLinhas(BufferData, 1);
-                            if (iCommand == 107 && xxx.Count == 3)
+                            List<string> lstReturn = ExtracaoDosDados_VariosEquipamentos_ExtracaoDeNLinhas(BufferData, 1);
+                            if (iCommand == 107 && lstReturn.Count == 3)
                             {
                                 // Rebuilds the 16-bit password from the two returned bytes, high
                                 // byte first, and shows it. That shown value becomes the new
                                 // reminder.
-                                txtPassword.Text = Convert.ToInt32((Convert.ToString(Convert.ToInt16(xxx[2]), 2).PadLeft(8, '0') + Convert.ToString(Convert.ToInt16(xxx[1]), 2).PadLeft(8, '0')), 2).ToString();
+                                txtPassword.Text = Convert.ToInt32((Convert.ToString(Convert.ToInt16(lstReturn[2]), 2).PadLeft(8, '0') + Convert.ToString(Convert.ToInt16(lstReturn[1]), 2).PadLeft(8, '0')), 2).ToString();
                                 sPasswordReminder = txtPassword.Text;
                                 // The port is closed only on success. On failure it is left open
                                 // for the next attempt.
                                 if (mySerialPort.IsOpen) mySerialPort.Close();
                                 BufferData = new byte[0];
-                                xxx.Clear();
+                                lstReturn.Clear();
                                 spSucess.Play();
-                                string sMensagem01 = mTR("TransmissaoSucesso");
-                                MessageBox.Show("     " + sMensagem01, mTR("Informacao"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                MessageBox.Show("     " + mTR("TransmissaoSucesso"), mTR("Informacao"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 break;
                             }
                         }

@@ -206,7 +206,6 @@ namespace appEP4_IoT
                 // that port disappears, the scan runs again.
                 if (bAlreadyIdentified && SerialPort.GetPortNames().Contains(sPort)) return;
 
-                int howManyPorts = SerialPort.GetPortNames().Length;
                 string info = sender.GetType().ToString();
 
                 // A rescan happens only when the number of ports changes or the button named
@@ -237,24 +236,24 @@ namespace appEP4_IoT
                         }
                     }
 
-                    // Removed ports are collected into iC3 first and deleted afterwards, because
+                    // Removed ports are collected into lstRemovedPorts first and deleted afterwards, because
                     // removing keys while enumerating dicPortID.Keys would throw.
                     if (iNrPorts < dicPortID.Count)
                     {
-                        List<string> iC1 = new List<string>();
-                        List<string> iC3 = new List<string>();
+                        List<string> lstCurrentPorts = new List<string>();
+                        List<string> lstRemovedPorts = new List<string>();
 
-                        foreach (string sPortName in SerialPort.GetPortNames()) iC1.Add(sPortName);
+                        foreach (string sPortName in SerialPort.GetPortNames()) lstCurrentPorts.Add(sPortName);
 
                         foreach (string key in dicPortID.Keys)
                         {
-                            if (!iC1.Contains(key))
+                            if (!lstCurrentPorts.Contains(key))
                             {
-                                iC3.Add(key);
+                                lstRemovedPorts.Add(key);
                             }
                         }
 
-                        for (int i = 0; i < iC3.Count; i++) dicPortID.Remove(iC3[i]);
+                        for (int i = 0; i < lstRemovedPorts.Count; i++) dicPortID.Remove(lstRemovedPorts[i]);
                     }
 
                     if ((sender.GetType() == typeof(System.Windows.Forms.ToolStripButton)) && ((ToolStripButton)sender).Name.ToString() == "btnRX")
@@ -356,13 +355,13 @@ namespace appEP4_IoT
         /// <param name="dValue"> Value to be recorded in the report. </param>
         /// <param name="iDecimalPlaces"> How many decimal places for this value. </param>
         /// <param name="iPlus1000"> Value if it is positive or negative in relation to the 1000 increment (Voltage = +1000, Current = +1000, others = 0). </param>
-        /// <param name="iLineNumbersForExtraction"> How many lines ahead to extract ( iLineNumbersForExtraction =1,2,3 or 4). </param>
+        /// <param name="iNumberBytesForExtraction"> How many bytes the value takes (iNumberBytesForExtraction = 1, 2, 3 or 4). </param>
         /// <param name="dt"> The Data Table that originated this command. </param>
         /// <param name="iPart"> The command table whose "VL" column receives the value. </param>
         /// <returns> Returns the new Data Row created. </returns>
-        public DataRow makeLogRecordToTX(decimal dValue, int iDecimalPlaces, int iPlus1000, int iLineNumbersForExtraction, DataTable dt, int iPart)
+        public DataRow makeLogRecordToTX(decimal dValue, int iDecimalPlaces, int iPlus1000, int iNumberBytesForExtraction, DataTable dt, int iPart)
         {
-            string vb = String.Empty;
+            string sSeries = String.Empty;
 
             // The new row is created from dt's schema but never added to dt, so dt.Rows.Count is
             // unchanged here and the caller decides whether to add it.
@@ -376,19 +375,19 @@ namespace appEP4_IoT
 
             // The binary text is padded to 8, 16, 24 or 32 bits for 1 to 4 bytes. PadLeft never
             // truncates, so a value wider than the chosen width keeps all its bits. A negative
-            // iValue gives the 32-bit two's complement form. Any other iLineNumbersForExtraction
-            // leaves vb empty.
-            if (iLineNumbersForExtraction == 1)
-                vb = Convert.ToString(iValue, 2).PadLeft(8, '0');
+            // iValue gives the 32-bit two's complement form. Any other iNumberBytesForExtraction
+            // leaves sSeries empty.
+            if (iNumberBytesForExtraction == 1)
+                sSeries = Convert.ToString(iValue, 2).PadLeft(8, '0');
 
-            if (iLineNumbersForExtraction == 2)
-                vb = Convert.ToString(iValue, 2).PadLeft(16, '0');
+            if (iNumberBytesForExtraction == 2)
+                sSeries = Convert.ToString(iValue, 2).PadLeft(16, '0');
 
-            if (iLineNumbersForExtraction == 3)
-                vb = Convert.ToString(iValue, 2).PadLeft(24, '0');
+            if (iNumberBytesForExtraction == 3)
+                sSeries = Convert.ToString(iValue, 2).PadLeft(24, '0');
 
-            if (iLineNumbersForExtraction == 4)
-                vb = Convert.ToString(iValue, 2).PadLeft(32, '0');
+            if (iNumberBytesForExtraction == 4)
+                sSeries = Convert.ToString(iValue, 2).PadLeft(32, '0');
 
             // The row number is one more than the rows already in dt, so it is 1-based and matches
             // the position this row takes once the caller adds it.
@@ -397,7 +396,7 @@ namespace appEP4_IoT
             dtRow[2] = iPlus1000;
             dtRow[3] = iDecimalPlaces;
             dtRow[4] = iValue.ToString();
-            dtRow[5] = vb;
+            dtRow[5] = sSeries;
 
             // The same 1-based row number minus one selects the row in the command table, so that
             // table needs at least as many rows as dt will hold. Otherwise the indexer throws. The

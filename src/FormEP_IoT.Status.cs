@@ -61,11 +61,11 @@ namespace appEP4_IoT
                         }
                         // Result 1 means the packet passed validation, and cm.IArrayStatus then
                         // holds the decoded status words that everything below reads.
-                        int e = cm.VerificaPacote(bReceivedData, 210, bytes);
+                        int iPacketCheck = cm.VerificaPacote(bReceivedData, 210, bytes);
 
-                        if (e == 1)
+                        if (iPacketCheck == 1)
                         {
-                            bool bBoolean = false;
+                            bool bStatusChanged = false;
 
                             // Compares the new status words with the copy kept from the last
                             // redraw. The first difference copies 50 words into the reminder and
@@ -74,20 +74,19 @@ namespace appEP4_IoT
                             for (int x = 0; x < iArrayStatusReminder.Length; x++)
                                 if (iArrayStatusReminder[x] != cm.IArrayStatus[x])
                                 {
-                                    bBoolean = true;
+                                    bStatusChanged = true;
                                     // The copy length is fixed at 50 no matter how long either
                                     // array is, so both arrays must hold at least 50 entries.
                                     Array.Copy(cm.IArrayStatus, iArrayStatusReminder, 50);
                                     break;
                                 }
 
-                            if (!bBoolean) return;
+                            if (!bStatusChanged) return;
 
                             // iCommand was set to 104 at the start of this method, so this branch
                             // is always taken here.
                             if (iCommand == 104)
                             {
-                                string Sr_Seconds = string.Empty;
                                 // The report is rebuilt from scratch on each change; the identity
                                 // section is copied from the labels already on the form, not from
                                 // this reply.
@@ -109,13 +108,13 @@ namespace appEP4_IoT
                                 // digits so that index 0 is bit 15 and index 15 is bit 0. For
                                 // example, 0x8005 gives "1000000000000101", meaning faults on
                                 // sensors 1 and 3.
-                                int iEpoch = Convert.ToInt32(cm.IArrayStatus[2]);
-                                string str = Convert.ToString(iEpoch, 2).PadLeft(16, '0');
+                                int iStatusWord = cm.IArrayStatus[2];
+                                string strFaultStatus = Convert.ToString(iStatusWord, 2).PadLeft(16, '0');
                                 txtResult.Text += (mTR("StatusDeFalhaDosSensores") ?? "").PadRight(70, '.') + ": ";
                                 // Bit 15 (the leftmost character) acts as a summary flag. When it
                                 // is clear, all four fault icons are hidden, even if any lower
                                 // bits are set.
-                                if (str.Substring(0, 1) == "0")
+                                if (strFaultStatus.Substring(0, 1) == "0")
                                 {
                                     this.txtResult.Text += mTR("SemFalha") + Environment.NewLine;
                                     pbxFault_S01.Invoke(new Action(() => pbxFault_S01.Visible = false));
@@ -128,7 +127,7 @@ namespace appEP4_IoT
                                     txtResult.Text += Environment.NewLine;
                                     // Characters 15, 14, 13 and 12 are bits 0 to 3, which map to
                                     // sensors 1 to 4.
-                                    if (str.Substring(15, 1) == "1")
+                                    if (strFaultStatus.Substring(15, 1) == "1")
                                     {
                                         txtResult.Text += " - " + mTR("FalhaSensor") + " 1" + Environment.NewLine;
                                         pbxFault_S01.Invoke(new Action(() => pbxFault_S01.Image = Properties.Resources.fault_transparent_64x64));
@@ -139,7 +138,7 @@ namespace appEP4_IoT
                                         pbxFault_S01.Invoke(new Action(() => pbxFault_S01.Visible = false));
                                     }
 
-                                    if (str.Substring(14, 1) == "1")
+                                    if (strFaultStatus.Substring(14, 1) == "1")
                                     {
                                         txtResult.Text += " - " + mTR("FalhaSensor") + " 2" + Environment.NewLine;
                                         pbxFault_S02.Invoke(new Action(() => pbxFault_S02.Image = Properties.Resources.fault_transparent_64x64));
@@ -150,7 +149,7 @@ namespace appEP4_IoT
                                         pbxFault_S02.Invoke(new Action(() => pbxFault_S02.Visible = false));
                                     }
 
-                                    if (str.Substring(13, 1) == "1")
+                                    if (strFaultStatus.Substring(13, 1) == "1")
                                     {
                                         txtResult.Text += " - " + mTR("FalhaSensor") + " 3" + Environment.NewLine;
                                         pbxFault_S03.Invoke(new Action(() => pbxFault_S03.Image = Properties.Resources.fault_transparent_64x64));
@@ -165,7 +164,7 @@ namespace appEP4_IoT
                                     // "4". For other codes, the sensor 4 fault icon is left as it
                                     // was.
                                     if (sProductCode.Substring(0, 1) == "4")
-                                        if (str.Substring(12, 1) == "1")
+                                        if (strFaultStatus.Substring(12, 1) == "1")
                                         {
                                             txtResult.Text += " - " + mTR("FalhaSensor") + " 4" + Environment.NewLine;
                                             pbxFault_S04.Invoke(new Action(() => pbxFault_S04.Image = Properties.Resources.fault_transparent_64x64));
@@ -181,11 +180,11 @@ namespace appEP4_IoT
                                 // Like the fault word, the alarm, shutdown, countdown and fan
                                 // words are padded to 16 binary digits, so index 15 is bit 0
                                 // whether bit 15 is set or not.
-                                iEpoch = Convert.ToInt32(cm.IArrayStatus[3]);
-                                string strAlarmStatus = Convert.ToString(iEpoch, 2).PadLeft(16, '0');
+                                iStatusWord = cm.IArrayStatus[3];
+                                string strAlarmStatus = Convert.ToString(iStatusWord, 2).PadLeft(16, '0');
                                 txtResult.Text += (mTR("StatusDeAlarmes") ?? "").PadRight(70, '.') + ": ";
                                 // Zero means no alarms and hides all four bell icons.
-                                if (iEpoch == 0)
+                                if (iStatusWord == 0)
                                 {
                                     this.txtResult.Text += mTR("SemAlarmes") + Environment.NewLine;
                                     pbxAlarm_S01.Invoke(new Action(() => pbxAlarm_S01.Visible = false));
@@ -243,14 +242,14 @@ namespace appEP4_IoT
 
                                 }
 
-                                iEpoch = Convert.ToInt32(cm.IArrayStatus[4]);
+                                iStatusWord = cm.IArrayStatus[4];
                                 // The shutdown word is read with the same padded indexing as the
                                 // alarm word.
-                                string strDesligamento = Convert.ToString(iEpoch, 2).PadLeft(16, '0');
+                                string strDesligamento = Convert.ToString(iStatusWord, 2).PadLeft(16, '0');
                                 txtResult.Text += (mTR("StatusDeDesligamento") ?? "").PadRight(70, '.') + ": ";
                                 // No shutdown also hides the countdown icons here. The countdown
                                 // section below then decides them again from its own word.
-                                if (iEpoch == 0)
+                                if (iStatusWord == 0)
                                 {
                                     this.txtResult.Text += mTR("SemDesligamento") + Environment.NewLine;
                                     pbxTurnOn_S01.Invoke(new Action(() => pbxTurnOn_S01.Visible = false));
@@ -330,12 +329,12 @@ namespace appEP4_IoT
                                     }
                                 }
 
-                                iEpoch = Convert.ToInt32(cm.IArrayStatus[5]);
+                                iStatusWord = cm.IArrayStatus[5];
                                 // The countdown word follows the same rule as the shutdown word:
                                 // bit 15 gates the per-sensor bits 0 to 3.
-                                string strCountDown = Convert.ToString(iEpoch, 2).PadLeft(16, '0');
+                                string strCountDown = Convert.ToString(iStatusWord, 2).PadLeft(16, '0');
                                 txtResult.Text += (mTR("StatusDeContagemParaDesligamento") ?? "").PadRight(70, '.') + ": ";
-                                if (iEpoch == 0)
+                                if (iStatusWord == 0)
                                 {
                                     this.txtResult.Text += mTR("SemContagem") + Environment.NewLine;
                                     pbxCountDown_S01.Invoke(new Action(() => pbxCountDown_S01.Visible = false));
@@ -400,10 +399,10 @@ namespace appEP4_IoT
                                 // touched.
                                 if (sProductCode.Substring(0, 1) == "4")
                                 {
-                                    iEpoch = Convert.ToInt32(cm.IArrayStatus[6]);
-                                    string strVentilacao = Convert.ToString(iEpoch, 2).PadLeft(16, '0');
+                                    iStatusWord = cm.IArrayStatus[6];
+                                    string strVentilacao = Convert.ToString(iStatusWord, 2).PadLeft(16, '0');
                                     txtResult.Text += (mTR("AcionamentoDo1GrupoDeVentilacao") ?? "").PadRight(70, '.') + ": ";
-                                    if (iEpoch == 0)
+                                    if (iStatusWord == 0)
                                     {
                                         this.txtResult.Text += mTR("SemAcionamento") + Environment.NewLine;
                                         pbxFan_S01.Invoke(new Action(() => pbxFan_S01.Visible = false));
@@ -505,18 +504,18 @@ namespace appEP4_IoT
                                 if (EQUIPMENT == 122 && ftFirmwareVersion >= 3.02f)
                                 {
                                     txtResult.Text += Environment.NewLine;
-                                    decimal tempInside2 = (Convert.ToDecimal(cm.IArrayStatus[17]) - 1000) / 10;
-                                    decimal tempInside3 = (Convert.ToDecimal(cm.IArrayStatus[18]) - 1000) / 10;
-                                    decimal tempInside4 = (Convert.ToDecimal(cm.IArrayStatus[19]) - 1000) / 10;
-                                    decimal tempInside5 = (Convert.ToDecimal(cm.IArrayStatus[20]) - 1000) / 10;
+                                    decimal tempMin1 = (Convert.ToDecimal(cm.IArrayStatus[17]) - 1000) / 10;
+                                    decimal tempMin2 = (Convert.ToDecimal(cm.IArrayStatus[18]) - 1000) / 10;
+                                    decimal tempMin3 = (Convert.ToDecimal(cm.IArrayStatus[19]) - 1000) / 10;
+                                    decimal tempMin4 = (Convert.ToDecimal(cm.IArrayStatus[20]) - 1000) / 10;
                                     // Word 21 is decoded but not printed.
-                                    decimal tempInside6 = (Convert.ToDecimal(cm.IArrayStatus[21]) - 1000) / 10;
-                                    txtResult.Text += (mTR("TemperaturaMinimaAtingida") + " - " + mTR("Sensor") + " 1").PadRight(70, '.') + ": " + (tempInside2 > 200 ? mTR("SemSinalDoSensor") : tempInside2.ToString() + " °C") + Environment.NewLine;
-                                    txtResult.Text += (mTR("TemperaturaMinimaAtingida") + " - " + mTR("Sensor") + " 2").PadRight(70, '.') + ": " + (tempInside3 > 200 ? mTR("SemSinalDoSensor") : tempInside3.ToString() + " °C") + Environment.NewLine;
-                                    txtResult.Text += (mTR("TemperaturaMinimaAtingida") + " - " + mTR("Sensor") + " 3").PadRight(70, '.') + ": " + (tempInside4 > 200 ? mTR("SemSinalDoSensor") : tempInside4.ToString() + " °C") + Environment.NewLine;
+                                    decimal tempMinInside1 = (Convert.ToDecimal(cm.IArrayStatus[21]) - 1000) / 10;
+                                    txtResult.Text += (mTR("TemperaturaMinimaAtingida") + " - " + mTR("Sensor") + " 1").PadRight(70, '.') + ": " + (tempMin1 > 200 ? mTR("SemSinalDoSensor") : tempMin1.ToString() + " °C") + Environment.NewLine;
+                                    txtResult.Text += (mTR("TemperaturaMinimaAtingida") + " - " + mTR("Sensor") + " 2").PadRight(70, '.') + ": " + (tempMin2 > 200 ? mTR("SemSinalDoSensor") : tempMin2.ToString() + " °C") + Environment.NewLine;
+                                    txtResult.Text += (mTR("TemperaturaMinimaAtingida") + " - " + mTR("Sensor") + " 3").PadRight(70, '.') + ": " + (tempMin3 > 200 ? mTR("SemSinalDoSensor") : tempMin3.ToString() + " °C") + Environment.NewLine;
                                     if (sProductCode.Substring(0, 1) == "4")
                                     {
-                                        txtResult.Text += (mTR("TemperaturaMinimaAtingida") + " - " + mTR("Sensor") + " 4").PadRight(70, '.') + ": " + (tempInside5 > 200 ? mTR("SemSinalDoSensor") : tempInside5.ToString() + " °C") + Environment.NewLine;
+                                        txtResult.Text += (mTR("TemperaturaMinimaAtingida") + " - " + mTR("Sensor") + " 4").PadRight(70, '.') + ": " + (tempMin4 > 200 ? mTR("SemSinalDoSensor") : tempMin4.ToString() + " °C") + Environment.NewLine;
                                     }
                                 }
 
@@ -547,17 +546,17 @@ namespace appEP4_IoT
                                 if (EQUIPMENT == 122 && ftFirmwareVersion >= 3f && bMakeGraphCircular)
                                 {
                                     {
-                                        decimal tempHighCircularGraph1 = (Convert.ToDecimal(cm.IArrayStatus[12]) - 1000) / 10;//S1
-                                        decimal tempHighCircularGraph2 = (Convert.ToDecimal(cm.IArrayStatus[13]) - 1000) / 10;//S2
-                                        decimal tempHighCircularGraph3 = (Convert.ToDecimal(cm.IArrayStatus[14]) - 1000) / 10;//S3
-                                        decimal tempHighCircularGraph4 = (Convert.ToDecimal(cm.IArrayStatus[15]) - 1000) / 10;//S4
+                                        decimal tempCurrentCircularGraph1 = (Convert.ToDecimal(cm.IArrayStatus[12]) - 1000) / 10;//S1
+                                        decimal tempCurrentCircularGraph2 = (Convert.ToDecimal(cm.IArrayStatus[13]) - 1000) / 10;//S2
+                                        decimal tempCurrentCircularGraph3 = (Convert.ToDecimal(cm.IArrayStatus[14]) - 1000) / 10;//S3
+                                        decimal tempCurrentCircularGraph4 = (Convert.ToDecimal(cm.IArrayStatus[15]) - 1000) / 10;//S4
 
                                         // The panel colour comes from the current temperature. At
                                         // 80 °C and above the title switches to white text, and at
                                         // 140 °C and above the other labels do too, so they stay
                                         // readable on the background.
-                                        int[] iColor = Make_TheDevirationOfColors(tempHighCircularGraph1);
-                                        if (tempHighCircularGraph1 >= 80)
+                                        int[] iColor = Make_TheDevirationOfColors(tempCurrentCircularGraph1);
+                                        if (tempCurrentCircularGraph1 >= 80)
                                         {
                                             lblMainTitle_S01.Invoke(new Action(() => lblMainTitle_S01.ForeColor = Color.White));
                                         }
@@ -566,7 +565,7 @@ namespace appEP4_IoT
                                             lblMainTitle_S01.Invoke(new Action(() => lblMainTitle_S01.ForeColor = Color.Black));
                                         }
 
-                                        if (tempHighCircularGraph1 >= 140)
+                                        if (tempCurrentCircularGraph1 >= 140)
                                         {
                                             lblTemperature_S01.Invoke(new Action(() => lblTemperature_S01.ForeColor = Color.White));
                                             lblCelsius_S01.Invoke(new Action(() => lblCelsius_S01.ForeColor = Color.White));
@@ -595,7 +594,7 @@ namespace appEP4_IoT
                                         // The fault bit from the padded fault string turns a
                                         // sensor's reading into "OFF", whatever the decoded
                                         // temperature is.
-                                        string strTemperatureCurrentEvolution1 = str.Substring(15, 1) == "1" ? "OFF" : tempHighCircularGraph1.ToString();
+                                        string strTemperatureCurrentEvolution1 = strFaultStatus.Substring(15, 1) == "1" ? "OFF" : tempCurrentCircularGraph1.ToString();
                                         lblTemperature_S01.Invoke(new Action(() => lblTemperature_S01.Text = strTemperatureCurrentEvolution1));
 
                                         lblTMax_S01.Invoke(new Action(() => lblTMax_S01.Text = ((Convert.ToDecimal(cm.IArrayStatus[7]) - 1000) / 10).ToString() + "°C"));
@@ -606,8 +605,8 @@ namespace appEP4_IoT
                                         decMin = decMin == -100 ? 0 : decMin;
                                         lblTMin_S01.Invoke(new Action(() => lblTMin_S01.Text = decMin.ToString() + "°C"));
 
-                                        iColor = Make_TheDevirationOfColors(tempHighCircularGraph2);
-                                        if (tempHighCircularGraph2 >= 80)
+                                        iColor = Make_TheDevirationOfColors(tempCurrentCircularGraph2);
+                                        if (tempCurrentCircularGraph2 >= 80)
                                         {
                                             lblMainTitle_S02.Invoke(new Action(() => lblMainTitle_S02.ForeColor = Color.White));
                                         }
@@ -616,7 +615,7 @@ namespace appEP4_IoT
                                             lblMainTitle_S02.Invoke(new Action(() => lblMainTitle_S02.ForeColor = Color.Black));
                                         }
 
-                                        if (tempHighCircularGraph2 >= 140)
+                                        if (tempCurrentCircularGraph2 >= 140)
                                         {
                                             lblTemperature_S02.Invoke(new Action(() => lblTemperature_S02.ForeColor = Color.White));
                                             lblCelsius_S02.Invoke(new Action(() => lblCelsius_S02.ForeColor = Color.White));
@@ -639,7 +638,7 @@ namespace appEP4_IoT
 
                                         lblMainTitle_S02.Invoke(new Action(() => lblMainTitle_S02.BackColor = Color.FromArgb(iColor[0], iColor[1], iColor[2], 1)));
 
-                                        string strTemperatureCurrentEvolution2 = str.Substring(14, 1) == "1" ? "OFF" : tempHighCircularGraph2.ToString();
+                                        string strTemperatureCurrentEvolution2 = strFaultStatus.Substring(14, 1) == "1" ? "OFF" : tempCurrentCircularGraph2.ToString();
                                         lblTemperature_S02.Invoke(new Action(() => lblTemperature_S02.Text = strTemperatureCurrentEvolution2));
 
                                         lblTMax_S02.Invoke(new Action(() => lblTMax_S02.Text = ((Convert.ToDecimal(cm.IArrayStatus[8]) - 1000) / 10).ToString() + "°C"));
@@ -648,8 +647,8 @@ namespace appEP4_IoT
                                         decMinS02 = decMinS02 == -100 ? 0 : decMinS02;
                                         lblTMin_S02.Invoke(new Action(() => lblTMin_S02.Text = decMinS02.ToString() + "°C"));
 
-                                        iColor = Make_TheDevirationOfColors(tempHighCircularGraph3);
-                                        if (tempHighCircularGraph3 >= 80)
+                                        iColor = Make_TheDevirationOfColors(tempCurrentCircularGraph3);
+                                        if (tempCurrentCircularGraph3 >= 80)
                                         {
                                             lblMainTitle_S03.Invoke(new Action(() => lblMainTitle_S03.ForeColor = Color.White));
                                         }
@@ -658,7 +657,7 @@ namespace appEP4_IoT
                                             lblMainTitle_S03.Invoke(new Action(() => lblMainTitle_S03.ForeColor = Color.Black));
                                         }
 
-                                        if (tempHighCircularGraph3 >= 140)
+                                        if (tempCurrentCircularGraph3 >= 140)
                                         {
                                             lblTemperature_S03.Invoke(new Action(() => lblTemperature_S03.ForeColor = Color.White));
                                             lblCelsius_S03.Invoke(new Action(() => lblCelsius_S03.ForeColor = Color.White));
@@ -681,7 +680,7 @@ namespace appEP4_IoT
 
                                         lblMainTitle_S03.Invoke(new Action(() => lblMainTitle_S03.BackColor = Color.FromArgb(iColor[0], iColor[1], iColor[2], 1)));
 
-                                        string strTemperatureCurrentEvolution3 = str.Substring(13, 1) == "1" ? "OFF" : tempHighCircularGraph3.ToString();
+                                        string strTemperatureCurrentEvolution3 = strFaultStatus.Substring(13, 1) == "1" ? "OFF" : tempCurrentCircularGraph3.ToString();
                                         lblTemperature_S03.Invoke(new Action(() => lblTemperature_S03.Text = strTemperatureCurrentEvolution3));
 
                                         lblTMax_S03.Invoke(new Action(() => lblTMax_S03.Text = ((Convert.ToDecimal(cm.IArrayStatus[9]) - 1000) / 10).ToString() + "°C"));
@@ -698,8 +697,8 @@ namespace appEP4_IoT
                                             if (!pnlS04.Visible)
                                                 pnlS04.Invoke(new Action(() => pnlS04.Visible = true));
 
-                                            iColor = Make_TheDevirationOfColors(tempHighCircularGraph4);
-                                            if (tempHighCircularGraph4 >= 80)
+                                            iColor = Make_TheDevirationOfColors(tempCurrentCircularGraph4);
+                                            if (tempCurrentCircularGraph4 >= 80)
                                             {
                                                 lblMainTitle_S04.Invoke(new Action(() => lblMainTitle_S04.ForeColor = Color.White));
                                             }
@@ -708,7 +707,7 @@ namespace appEP4_IoT
                                                 lblMainTitle_S04.Invoke(new Action(() => lblMainTitle_S04.ForeColor = Color.Black));
                                             }
 
-                                            if (tempHighCircularGraph4 >= 140)
+                                            if (tempCurrentCircularGraph4 >= 140)
                                             {
                                                 lblTemperature_S04.Invoke(new Action(() => lblTemperature_S04.ForeColor = Color.White));
                                                 lblCelsius_S04.Invoke(new Action(() => lblCelsius_S04.ForeColor = Color.White));
@@ -731,7 +730,7 @@ namespace appEP4_IoT
 
                                             lblMainTitle_S04.Invoke(new Action(() => lblMainTitle_S04.BackColor = Color.FromArgb(iColor[0], iColor[1], iColor[2], 1)));
 
-                                            string strTemperatureCurrentEvolution4 = str.Substring(12, 1) == "1" ? "OFF" : tempHighCircularGraph4.ToString();
+                                            string strTemperatureCurrentEvolution4 = strFaultStatus.Substring(12, 1) == "1" ? "OFF" : tempCurrentCircularGraph4.ToString();
                                             lblTemperature_S04.Invoke(new Action(() => lblTemperature_S04.Text = strTemperatureCurrentEvolution4));
 
                                             lblTMax_S04.Invoke(new Action(() => lblTMax_S04.Text = ((Convert.ToDecimal(cm.IArrayStatus[10]) - 1000) / 10).ToString() + "°C"));
@@ -748,7 +747,7 @@ namespace appEP4_IoT
                                 }
                             }
                         }
-                        else if (e != 1 && bytes != 0)
+                        else if (iPacketCheck != 1 && bytes != 0)
                         {
                             string str = mTR("OAplicativoTentouVariasTransmissoes"); //"O aplicativo tentou realizar várias transmissões para o equipamento, porém";
                             str += "\n\n     " + mTR("NenhumSucesso"); //"nenhum sucesso teve êxito";
