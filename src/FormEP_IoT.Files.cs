@@ -93,8 +93,7 @@ namespace appEP4_IoT
             if (dTemp < -40 && dTemp >= -50) { iR = 35; iG = 255; iB = 255; }
             #endregion
             // The result is always three elements in R, G, B order, each between 0 and 255.
-            int[] iArray = { iR, iG, iB };
-            return iArray;
+            return new int[] { iR, iG, iB };
         }
         private void tsbStatusFileSave_Click(object sender, EventArgs e)
         {
@@ -160,8 +159,6 @@ namespace appEP4_IoT
                 }
                 else
                 {
-                    // This split result is not read later in this method.
-                    string[] sNomeArqSeparador = sFileName.Split(new Char[] { '.', ',', '\\' });
                     string sLerTodoArquivoTxt = File.ReadAllText(sFileName);
 
                     // An empty file is rejected here, before the format checks below take leading
@@ -392,9 +389,9 @@ namespace appEP4_IoT
                         DateTime EmissionDate = (DateTime)joInner["EmissionDate"];
                         // The cast through float truncates the JSON number to single precision
                         // before it is formatted to two decimals.
-                        ftHardwareVersion = (float)(float)joInner["HardwareVersion"];
-                        ftFirmwareVersion = (float)(float)joInner["FirmwareVersion"];
-                        ftSoftwareVersion = (float)(float)joInner["SoftwareVersion"];
+                        ftHardwareVersion = (float)joInner["HardwareVersion"];
+                        ftFirmwareVersion = (float)joInner["FirmwareVersion"];
+                        ftSoftwareVersion = (float)joInner["SoftwareVersion"];
                         iNumeroSerie = Convert.ToInt64((string)joInner["SerialNumber"]);
                         sProductCode = (string)joInner["ProductCode"];
 
@@ -476,8 +473,7 @@ namespace appEP4_IoT
         string ReadJSONFile(string caminhoArquivo)
         {
             // caminhoArquivo => "arquivo.JSON"
-            string conteúdoJSON = File.ReadAllText(caminhoArquivo);
-            return conteúdoJSON;
+            return File.ReadAllText(caminhoArquivo);
         }
         private void miFileSave_Click(object sender, EventArgs e)
         {
@@ -512,9 +508,9 @@ namespace appEP4_IoT
             // These are the command addresses gathered in this order for both export formats.
             int[] ArrayAddressComandosIAR = { 0x0001, 11, 12, 13, 14, 15, 16, 0x00D1 };
             // The product number is padded to four digits. For example, 891 gives "PA0891".
-            string sProductCodeYear = "PA" + iProductCode.ToString().PadLeft(4, '0');
-            if (iAux == 3) sfd.FileName = "JF" + sDiaMesAno + "-PC" + sProductCodeYear + ".E3I";
-            if (iAux == 4) sfd.FileName = "JF" + sDiaMesAno + "-PC" + sProductCodeYear + ".E4I";
+            string sCodigoProduto = "PA" + iProductCode.ToString().PadLeft(4, '0');
+            if (iAux == 3) sfd.FileName = "JF" + sDiaMesAno + "-PC" + sCodigoProduto + ".E3I";
+            if (iAux == 4) sfd.FileName = "JF" + sDiaMesAno + "-PC" + sCodigoProduto + ".E4I";
             if (sfd.ShowDialog() == DialogResult.OK)
             {
                 switch (sfd.FilterIndex)
@@ -527,7 +523,6 @@ namespace appEP4_IoT
                             for (int i = 0; i < ArrayAddressComandosIAR.Length; i++) ColherDados_EP4_IoT(ArrayAddressComandosIAR[i]);
 
                             string json = string.Empty;
-                            string jsonFinal = string.Empty;
                             JObject joOuter = new JObject();
                             JObject joInner = new JObject();
 

@@ -30,7 +30,7 @@ namespace appEP4_IoT
             // ID is incremented after every row, conditional rows included. It therefore numbers
             // rows in print order and does not identify a given setting across models.
             int index = 0;
-            string x = string.Empty;
+            string sValor = string.Empty;
 
             // A row with an empty Subparametro marks a section heading. Rows with " " are entries
             // inside a section, and rows that are blank apart from that single space act as spacer
@@ -133,43 +133,43 @@ namespace appEP4_IoT
             dtAux.Rows.Add(index++, "", " ", " " + mTR("ConfiguracaoRS485"), "");
             // Only the DNP radio button is tested, so any state where it is unchecked prints
             // MODBUS.
-            dtAux.Rows.Add(index++, "", " ", "   - " + mTR("ProtocoloComunicacao"), (Convert.ToBoolean(rdbDNP.Checked) == false ? "MODBUS" : "DNP3.0"));
+            dtAux.Rows.Add(index++, "", " ", "   - " + mTR("ProtocoloComunicacao"), (rdbDNP.Checked == false ? "MODBUS" : "DNP3.0"));
 
             // The baud text is chosen by the combo index, not by the displayed item, so the order
             // of these values must match the order of the cmbVCS items. Index 0 is automatic
             // detection. An index outside 0 to 7, including -1 when nothing is selected, leaves
             // the value blank.
-            x = "";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 0) x = mTR("Automatico");
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 1) x = "2400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 2) x = "4800 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 3) x = "9600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 4) x = "19200 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 5) x = "38400 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 6) x = "57600 bps";
-            if (Convert.ToInt32(cmbVCS.SelectedIndex) == 7) x = "115200 bps";
-            dtAux.Rows.Add(index++, "", " ", "   - " + mTR("VelocidadeComunicacaoSerial"), x);
+            sValor = "";
+            if (cmbVCS.SelectedIndex == 0) sValor = mTR("Automatico");
+            if (cmbVCS.SelectedIndex == 1) sValor = "2400 bps";
+            if (cmbVCS.SelectedIndex == 2) sValor = "4800 bps";
+            if (cmbVCS.SelectedIndex == 3) sValor = "9600 bps";
+            if (cmbVCS.SelectedIndex == 4) sValor = "19200 bps";
+            if (cmbVCS.SelectedIndex == 5) sValor = "38400 bps";
+            if (cmbVCS.SelectedIndex == 6) sValor = "57600 bps";
+            if (cmbVCS.SelectedIndex == 7) sValor = "115200 bps";
+            dtAux.Rows.Add(index++, "", " ", "   - " + mTR("VelocidadeComunicacaoSerial"), sValor);
 
             // Both radio buttons are checked separately, so if neither is checked the value stays
             // blank and is not reported as disabled.
-            x = "";
-            if (Convert.ToBoolean(rdbPCAPOn.Checked)) x = mTR("Habilitado");
-            if (Convert.ToBoolean(rdbPCAPOff.Checked)) x = mTR("Desabilitado");
-            dtAux.Rows.Add(index++, "", " ", "   - " + mTR("ProtecaoContraAlteracaoParametros"), x);
+            sValor = "";
+            if (rdbPCAPOn.Checked) sValor = mTR("Habilitado");
+            if (rdbPCAPOff.Checked) sValor = mTR("Desabilitado");
+            dtAux.Rows.Add(index++, "", " ", "   - " + mTR("ProtecaoContraAlteracaoParametros"), sValor);
             dtAux.Rows.Add(index++, "", " ", "   - " + mTR("EnderecoRedeSerial"), nudERS.Value.ToString());
-            x = "";
+            sValor = "";
             // Parity is also mapped by index: 0 none, 1 even, 2 odd. Any other index prints blank.
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 0) x = mTR("Nenhuma");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 1) x = mTR("Par");
-            if (Convert.ToInt32(cmbParidade.SelectedIndex) == 2) x = mTR("Impar");
-            dtAux.Rows.Add(index++, "", " ", "   - " + mTR("ParidadeProtocoloComunicacao"), x);
+            if (cmbParidade.SelectedIndex == 0) sValor = mTR("Nenhuma");
+            if (cmbParidade.SelectedIndex == 1) sValor = mTR("Par");
+            if (cmbParidade.SelectedIndex == 2) sValor = mTR("Impar");
+            dtAux.Rows.Add(index++, "", " ", "   - " + mTR("ParidadeProtocoloComunicacao"), sValor);
             // The password reminder field is printed as typed, while the Wi-Fi password row below
             // always shows a fixed mask.
             dtAux.Rows.Add(index++, "", " ", "   - " + mTR("LembreteSenha"), txtPassword.Text);
             dtAux.Rows.Add(index++, "", " ", "", "");
 
             dtAux.Rows.Add(index++, "", " ", " " + mTR("ConfiguracaoWiFi"), "");
-            dtAux.Rows.Add(index++, "", " ", "   - " + mTR("HabilitaComunicacaoWiFi"), (Convert.ToBoolean(rdbESP_On.Checked) == false ? mTR("Desabilitado") : mTR("Habilitado")));
+            dtAux.Rows.Add(index++, "", " ", "   - " + mTR("HabilitaComunicacaoWiFi"), (rdbESP_On.Checked == false ? mTR("Desabilitado") : mTR("Habilitado")));
             dtAux.Rows.Add(index++, "", " ", "   - " + mTR("WiFiBoardMACAddress"), lblMACAddress.Text);
             dtAux.Rows.Add(index++, "", " ", "   - " + mTR("Usuario"), txtWiFiUser.Text);
             dtAux.Rows.Add(index++, "", " ", "   - " + mTR("SenhaWiFi"), "********");
@@ -182,7 +182,7 @@ namespace appEP4_IoT
             {
                 dtAux.Rows.Add(index++, "", " ", "", "");
                 dtAux.Rows.Add(index++, "", " ", " " + mTR("ConfiguracaoTCP_IP_WLAN"), "");
-                dtAux.Rows.Add(index++, "", " ", "   - " + mTR("HabilitaComunicacaoTCP_IP_WLAN"), (Convert.ToBoolean(rdbIPWLAN_On.Checked) == false ? mTR("Desabilitado") : mTR("Habilitado")));
+                dtAux.Rows.Add(index++, "", " ", "   - " + mTR("HabilitaComunicacaoTCP_IP_WLAN"), (rdbIPWLAN_On.Checked == false ? mTR("Desabilitado") : mTR("Habilitado")));
                 dtAux.Rows.Add(index++, "", " ", "   - " + mTR("EnderecoIP"), nudIPWLan01.Value.ToString() + "." + nudIPWLan02.Value.ToString() + "." + nudIPWLan03.Value.ToString() + "." + nudIPWLan04.Value.ToString());
                 dtAux.Rows.Add(index++, "", " ", "   - " + mTR("MascaraDeRede"), nudWNetMask01.Value.ToString() + "." + nudWNetMask02.Value.ToString() + "." + nudWNetMask03.Value.ToString() + "." + nudWNetMask04.Value.ToString());
                 dtAux.Rows.Add(index++, "", " ", "   - " + mTR("GatewayPadrao"), nudWGateway01.Value.ToString() + "." + nudWGateway02.Value.ToString() + "." + nudWGateway03.Value.ToString() + "." + nudWGateway04.Value.ToString());
@@ -195,7 +195,7 @@ namespace appEP4_IoT
             {
                 dtAux.Rows.Add(index++, "", " ", "", "");
                 dtAux.Rows.Add(index++, "", " ", " " + mTR("ConfiguracaoDNS"), "");
-                dtAux.Rows.Add(index++, "", " ", "   - " + mTR("HabilitaDNS"), (Convert.ToBoolean(rdbDNS_On.Checked) == false ? mTR("Desabilitado") : mTR("Habilitado")));
+                dtAux.Rows.Add(index++, "", " ", "   - " + mTR("HabilitaDNS"), (rdbDNS_On.Checked == false ? mTR("Desabilitado") : mTR("Habilitado")));
                 dtAux.Rows.Add(index++, "", " ", "   - " + mTR("DNSPrimario"), nudDNS_P01.Value.ToString() + "." + nudDNS_P02.Value.ToString() + "." + nudDNS_P03.Value.ToString() + "." + nudDNS_P04.Value.ToString());
                 dtAux.Rows.Add(index++, "", " ", "   - " + mTR("DNSSecundario"), nudDNS_S01.Value.ToString() + "." + nudDNS_S02.Value.ToString() + "." + nudDNS_S03.Value.ToString() + "." + nudDNS_S04.Value.ToString());
             }

@@ -16,9 +16,9 @@ namespace appEP4_IoT
 	public partial class FormEP_IoT : Form
 	{
         /// <summary>
-        /// Toggles live status polling. isOnTheStatus holds the polling state, and it is only
-        /// changed inside Task.Run, after the wait loop sees the expected value. The controls are
-        /// only updated after that await, through SafeInvoke.
+        /// Toggles live status polling. isOnTheStatus holds the polling state, and this handler
+        /// changes it only inside Task.Run, after the wait loop sees the expected value. The
+        /// controls are only updated after that await, through SafeInvoke.
         /// </summary>
         private async void btnStatusRun_MouseClick(object sender, MouseEventArgs e)
         {
@@ -156,26 +156,26 @@ namespace appEP4_IoT
             sfd.FilterIndex = 1;
             sfd.RestoreDirectory = true;
             // The name becomes "AD" + yyMMdd, whatever the current culture's date format.
-            string s = DateTime.Now.ToString("yyMMdd");
+            string sDiaMesAno = DateTime.Now.ToString("yyMMdd");
 
             // Only the first digit of the product code is read, and a non-digit makes Convert
             // throw. Any code other than 3 or 4 leaves the filter, folder and file name unset.
-            int sub = Convert.ToInt16(sProductCode.Substring(0, 1));
-            if (sub == 3)
+            int iModel = Convert.ToInt16(sProductCode.Substring(0, 1));
+            if (iModel == 3)
             {
                 sfd.Filter = mTR("ArquivosEP3_IoT");
                 if (!System.IO.Directory.Exists(readRegistry("Path") + "\\EP3_IoT"))
                     System.IO.Directory.CreateDirectory(readRegistry("Path") + "\\EP3_IoT");
                 sfd.InitialDirectory = readRegistry("Path") + "\\EP3_IoT";
-                sfd.FileName = "AD" + s + ".E3I";
+                sfd.FileName = "AD" + sDiaMesAno + ".E3I";
             }
-            if (sub == 4)
+            if (iModel == 4)
             {
                 sfd.Filter = mTR("ArquivosEP4_IoT");
                 if (!System.IO.Directory.Exists(readRegistry("Path") + "\\EP4_IoT"))
                     System.IO.Directory.CreateDirectory(readRegistry("Path") + "\\EP4_IoT");
                 sfd.InitialDirectory = readRegistry("Path") + "\\EP4_IoT";
-                sfd.FileName = "AD" + s + ".E4I";
+                sfd.FileName = "AD" + sDiaMesAno + ".E4I";
             }
 
             if (sfd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -194,8 +194,8 @@ namespace appEP4_IoT
                     SW.Close();
                     // Only the last path segment, the file name, is quoted in the message. The
                     // full path is added on the next line.
-                    string[] WhatSString = sfd.FileName.Split('\\');
-                    sMsg = "     " + mTR("OArquivo") + " '" + WhatSString[WhatSString.Length - 1] + "' " + mTR("FoiGravado") + "... \r\n \r\n";
+                    string[] separador = sfd.FileName.Split('\\');
+                    sMsg = "     " + mTR("OArquivo") + " '" + separador[separador.Length - 1] + "' " + mTR("FoiGravado") + "... \r\n \r\n";
                     sMsg = sMsg + "     O caminho: " + sfd.FileName;
                     MessageBox.Show(sMsg, mTR("Informacao"),
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -291,30 +291,30 @@ namespace appEP4_IoT
         #region Map Select
         private void picButtonMap_Click(object sender, EventArgs e)
         {
-            using (FormWebView2 FormWebView2 = new FormWebView2())
+            using (FormWebView2 frmWebView2 = new FormWebView2())
             {
                 // These parse with the current culture; a field that is empty or not a number
                 // opens the map at 0.
-                FormWebView2.DLatitude = double.TryParse(txtLatitude.Text, out double dLatitudeTyped) ? dLatitudeTyped : 0;
-                FormWebView2.DLongitude = double.TryParse(txtLongitude.Text, out double dLongitudeTyped) ? dLongitudeTyped : 0;
+                frmWebView2.DLatitude = double.TryParse(txtLatitude.Text, out double dLatitudeTyped) ? dLatitudeTyped : 0;
+                frmWebView2.DLongitude = double.TryParse(txtLongitude.Text, out double dLongitudeTyped) ? dLongitudeTyped : 0;
                 if (sProductCode.Substring(0,1) == "3")
-                    FormWebView2.SEquipmentName = "EP3 IoT";
+                    frmWebView2.SEquipmentName = "EP3 IoT";
                 if (sProductCode.Substring(0, 1) == "4")
-                    FormWebView2.SEquipmentName = "EP4 IoT";
-                FormWebView2.SSerialNumber = lblNumeroSerie.Text;
-                FormWebView2.SMACAddress = lblMACAddress.Text;
-                FormWebView2.IWidth = this.Width;
-                FormWebView2.IHeight = this.Height;
-                FormWebView2.ShowDialog();
+                    frmWebView2.SEquipmentName = "EP4 IoT";
+                frmWebView2.SSerialNumber = lblNumeroSerie.Text;
+                frmWebView2.SMACAddress = lblMACAddress.Text;
+                frmWebView2.IWidth = this.Width;
+                frmWebView2.IHeight = this.Height;
+                frmWebView2.ShowDialog();
 
                 // Coordinates are copied back only when the map dialog is confirmed with OK. Both
                 // the numeric values and the text shown are updated.
-                if (FormWebView2.DialogResult == DialogResult.OK)
+                if (frmWebView2.DialogResult == DialogResult.OK)
                 {
-                    dLatitude = FormWebView2.DLatitude;
-                    dLongitude = FormWebView2.DLongitude;
-                    txtLatitude.Text = FormWebView2.SLatitude;
-                    txtLongitude.Text = FormWebView2.SLongitude;
+                    dLatitude = frmWebView2.DLatitude;
+                    dLongitude = frmWebView2.DLongitude;
+                    txtLatitude.Text = frmWebView2.SLatitude;
+                    txtLongitude.Text = frmWebView2.SLongitude;
                 }
             }
         }
@@ -331,7 +331,7 @@ namespace appEP4_IoT
         {
             get
             {
-                string IsWindowsBit = Environment.Is64BitOperatingSystem.ToString() == "True" ? "64bit" : "32bit";
+                string sWindowsBit = Environment.Is64BitOperatingSystem ? "64bit" : "32bit";
 
                 int dir64 = 0;
                 int dir86 = 0;
@@ -352,13 +352,13 @@ namespace appEP4_IoT
                 }
                 else
                 {
-                    return mTR("NaoPublicado") + " [ " + IsWindowsBit +  " ]";
+                    return mTR("NaoPublicado") + " [ " + sWindowsBit +  " ]";
                 }
             }
         }
         #endregion
 
-        //  SEVERAL TRANSLATIONS USED ONLY ON THE STARTUP OF THIS PROGRAM
+        //  SEVERAL TRANSLATIONS USED AT THE STARTUP AND ON EVERY CHANGE OF LANGUAGE
         private void SeveralTranslations()
         {
             myToolTip.SetToolTip(pnlFlagBrazil, mTR("LanguageToolTipBrazil"));
@@ -384,10 +384,9 @@ namespace appEP4_IoT
         #region NUD Tweaks
         private void makeSelectionAllNud(object sender)
         {
-            NumericUpDown nudtxt = sender as NumericUpDown;
             // Selects the first 10 characters so that typing replaces the whole value on click or
             // focus.
-            nudtxt.Select(0, 10);
+            (sender as NumericUpDown).Select(0, 10);
         }
 
         #region Textbox TC Thermal Color

@@ -104,14 +104,14 @@ namespace appEP4_IoT
             // This holds each list's selected index across its Clear and refill, so the user's
             // choice survives the change of language. A value of -1 means nothing was selected,
             // and restoring -1 leaves nothing selected.
-            int iN = 0;
+            int iSelectedIndex = 0;
 
             if (cmbVCS.InvokeRequired)
             {
-                // Invoke blocks until the delegate has run on the UI thread, so iN already holds
-                // the old index when the list is cleared and refilled. The lambda captures iN
-                // itself, not a copy of it.
-                cmbVCS.Invoke(new Action(() => { iN = cmbVCS.SelectedIndex; }));
+                // Invoke blocks until the delegate has run on the UI thread, so iSelectedIndex already
+                // holds the old index when the list is cleared and refilled. The lambda captures
+                // iSelectedIndex itself, not a copy of it.
+                cmbVCS.Invoke(new Action(() => { iSelectedIndex = cmbVCS.SelectedIndex; }));
                 cmbVCS.Invoke(new Action(() => cmbVCS.Items.Clear()));
                 cmbVCS.Invoke(new Action(() => cmbVCS.Items.Add(mTR("Automatico"))));
                 cmbVCS.Invoke(new Action(() => cmbVCS.Items.Add("2400 bps")));
@@ -125,32 +125,32 @@ namespace appEP4_IoT
                 // language. Items must therefore keep the same order in every language. The index
                 // must be -1 or below the new item count, otherwise setting it throws
                 // ArgumentOutOfRangeException.
-                cmbVCS.Invoke(new Action(() => cmbVCS.SelectedIndex = iN));
+                cmbVCS.Invoke(new Action(() => cmbVCS.SelectedIndex = iSelectedIndex));
 
-                cmbParidade.Invoke(new Action(() => { iN = cmbParidade.SelectedIndex; }));
+                cmbParidade.Invoke(new Action(() => { iSelectedIndex = cmbParidade.SelectedIndex; }));
                 cmbParidade.Invoke(new Action(() => cmbParidade.Items.Clear()));
                 cmbParidade.Invoke(new Action(() => cmbParidade.Items.Add(mTR("Nenhuma"))));
                 cmbParidade.Invoke(new Action(() => cmbParidade.Items.Add(mTR("Par"))));
                 cmbParidade.Invoke(new Action(() => cmbParidade.Items.Add(mTR("Impar"))));
-                cmbParidade.Invoke(new Action(() => cmbParidade.SelectedIndex = iN));
+                cmbParidade.Invoke(new Action(() => cmbParidade.SelectedIndex = iSelectedIndex));
 
-                cmbRASValorSaida.Invoke(new Action(() => { iN = cmbRASValorSaida.SelectedIndex; }));
+                cmbRASValorSaida.Invoke(new Action(() => { iSelectedIndex = cmbRASValorSaida.SelectedIndex; }));
                 cmbRASValorSaida.Invoke(new Action(() => cmbRASValorSaida.Items.Clear()));
                 cmbRASValorSaida.Invoke(new Action(() => cmbRASValorSaida.Items.Add(mTR("_0A01"))));
                 cmbRASValorSaida.Invoke(new Action(() => cmbRASValorSaida.Items.Add(mTR("_0A05"))));
                 cmbRASValorSaida.Invoke(new Action(() => cmbRASValorSaida.Items.Add(mTR("_0A10"))));
                 cmbRASValorSaida.Invoke(new Action(() => cmbRASValorSaida.Items.Add(mTR("_0A20"))));
                 cmbRASValorSaida.Invoke(new Action(() => cmbRASValorSaida.Items.Add(mTR("_4A20"))));
-                cmbRASValorSaida.Invoke(new Action(() => cmbRASValorSaida.SelectedIndex = iN));
+                cmbRASValorSaida.Invoke(new Action(() => cmbRASValorSaida.SelectedIndex = iSelectedIndex));
 
-                cmbModoDisplay.Invoke(new Action(() => { iN = cmbModoDisplay.SelectedIndex; }));
+                cmbModoDisplay.Invoke(new Action(() => { iSelectedIndex = cmbModoDisplay.SelectedIndex; }));
                 cmbModoDisplay.Invoke(new Action(() => cmbModoDisplay.Items.Clear()));
                 cmbModoDisplay.Invoke(new Action(() => cmbModoDisplay.Items.Add("[hOt] - " + mTR("DisplayMostraSensorComTemperaturaMaisAlta"))));
                 cmbModoDisplay.Invoke(new Action(() => cmbModoDisplay.Items.Add("[SCA] - " + mTR("DisplayMostraSensoresSequencialmente"))));
                 cmbModoDisplay.Invoke(new Action(() => cmbModoDisplay.Items.Add("[MAn] - " + mTR("DisplayMostraSensoresManualmente"))));
-                cmbModoDisplay.Invoke(new Action(() => cmbModoDisplay.SelectedIndex = iN));
+                cmbModoDisplay.Invoke(new Action(() => cmbModoDisplay.SelectedIndex = iSelectedIndex));
 
-                cmbCanalDeSaida.Invoke(new Action(() => { iN = cmbCanalDeSaida.SelectedIndex; }));
+                cmbCanalDeSaida.Invoke(new Action(() => { iSelectedIndex = cmbCanalDeSaida.SelectedIndex; }));
                 cmbCanalDeSaida.Invoke(new Action(() => cmbCanalDeSaida.Items.Clear()));
                 // The number of entries depends on EQUIPMENT: 121 gives 7 entries, 122 gives 3,
                 // and any other value leaves the list empty. The restored index must fit the list
@@ -172,56 +172,56 @@ namespace appEP4_IoT
                     cmbCanalDeSaida.Invoke(new Action(() => cmbCanalDeSaida.Items.Add("[hOt] - " + mTR("HabilitaTemperaturaDaMaisAltaNaSaidaAnalogica"))));
                     cmbCanalDeSaida.Invoke(new Action(() => cmbCanalDeSaida.Items.Add("[SCA] - " + mTR("HabilitaTemperaturaEmModoScan"))));
                 }
-                cmbCanalDeSaida.Invoke(new Action(() => cmbCanalDeSaida.SelectedIndex = iN));
+                cmbCanalDeSaida.Invoke(new Action(() => cmbCanalDeSaida.SelectedIndex = iSelectedIndex));
 
                 // This is the group mode list. Its two entries reuse the same keys as the radio
                 // text table, so their wording matches the radio buttons.
-                cmbRefrigeracaoForcadaGrupo.Invoke(new Action(() => { iN = cmbRefrigeracaoForcadaGrupo.SelectedIndex; }));
+                cmbRefrigeracaoForcadaGrupo.Invoke(new Action(() => { iSelectedIndex = cmbRefrigeracaoForcadaGrupo.SelectedIndex; }));
                 cmbRefrigeracaoForcadaGrupo.Invoke(new Action(() => cmbRefrigeracaoForcadaGrupo.Items.Clear()));
                 cmbRefrigeracaoForcadaGrupo.Invoke(new Action(() => cmbRefrigeracaoForcadaGrupo.Items.Add(mTR("Automatico"))));
                 cmbRefrigeracaoForcadaGrupo.Invoke(new Action(() => cmbRefrigeracaoForcadaGrupo.Items.Add(mTR("Manual"))));
-                cmbRefrigeracaoForcadaGrupo.Invoke(new Action(() => cmbRefrigeracaoForcadaGrupo.SelectedIndex = iN));
+                cmbRefrigeracaoForcadaGrupo.Invoke(new Action(() => cmbRefrigeracaoForcadaGrupo.SelectedIndex = iSelectedIndex));
             }
             else
             {
                 // This is the UI-thread path. It does the same refill as the marshalled branch and
                 // must keep exactly the same item order, so that saved indexes mean the same
                 // thing.
-                iN = cmbVCS.SelectedIndex;
+                iSelectedIndex = cmbVCS.SelectedIndex;
                 cmbVCS.Items.Clear();
                 cmbVCS.Items.Add(mTR("Automatico"));
                 // The rate entries are plain numbers and are not translated. Only the first entry
                 // goes through mTR.
                 cmbVCS.Items.Add("2400 bps"); cmbVCS.Items.Add("4800 bps"); cmbVCS.Items.Add("9600 bps");
                 cmbVCS.Items.Add("19200 bps"); cmbVCS.Items.Add("38400 bps"); cmbVCS.Items.Add("57600 bps"); cmbVCS.Items.Add("115200 bps");
-                cmbVCS.SelectedIndex = iN;
+                cmbVCS.SelectedIndex = iSelectedIndex;
 
-                iN = cmbParidade.SelectedIndex;
+                iSelectedIndex = cmbParidade.SelectedIndex;
                 cmbParidade.Items.Clear();
                 cmbParidade.Items.Add(mTR("Nenhuma")); cmbParidade.Items.Add(mTR("Par")); cmbParidade.Items.Add(mTR("Impar"));
-                cmbParidade.SelectedIndex = iN;
+                cmbParidade.SelectedIndex = iSelectedIndex;
 
-                iN = cmbRASValorSaida.SelectedIndex;
+                iSelectedIndex = cmbRASValorSaida.SelectedIndex;
                 cmbRASValorSaida.Items.Clear();
                 cmbRASValorSaida.Items.Add(mTR("_0A01"));
                 cmbRASValorSaida.Items.Add(mTR("_0A05"));
                 cmbRASValorSaida.Items.Add(mTR("_0A10"));
                 cmbRASValorSaida.Items.Add(mTR("_0A20"));
                 cmbRASValorSaida.Items.Add(mTR("_4A20"));
-                cmbRASValorSaida.SelectedIndex = iN;
+                cmbRASValorSaida.SelectedIndex = iSelectedIndex;
 
-                iN = cmbModoDisplay.SelectedIndex;
+                iSelectedIndex = cmbModoDisplay.SelectedIndex;
                 cmbModoDisplay.Items.Clear();
                 // The bracketed codes stay fixed in every language, and only the description after
                 // " - " is translated.
                 cmbModoDisplay.Items.Add("[hOt] - " + mTR("DisplayMostraSensorComTemperaturaMaisAlta"));
                 cmbModoDisplay.Items.Add("[SCA] - " + mTR("DisplayMostraSensoresSequencialmente"));
                 cmbModoDisplay.Items.Add("[MAn] - " + mTR("DisplayMostraSensoresManualmente"));
-                cmbModoDisplay.SelectedIndex = iN;
+                cmbModoDisplay.SelectedIndex = iSelectedIndex;
 
                 // The order here is the index that is restored afterwards. Inserting or reordering
                 // entries shifts what a saved index selects.
-                iN = cmbCanalDeSaida.SelectedIndex;
+                iSelectedIndex = cmbCanalDeSaida.SelectedIndex;
                 cmbCanalDeSaida.Items.Clear();
                 if (EQUIPMENT == 121)
                 {
@@ -239,13 +239,13 @@ namespace appEP4_IoT
                     cmbCanalDeSaida.Items.Add("[hOt] - " + mTR("HabilitaTemperaturaDaMaisAltaNaSaidaAnalogica"));
                     cmbCanalDeSaida.Items.Add("[SCA] - " + mTR("HabilitaTemperaturaEmModoScan"));
                 }
-                cmbCanalDeSaida.SelectedIndex = iN;
+                cmbCanalDeSaida.SelectedIndex = iSelectedIndex;
 
-                iN = cmbRefrigeracaoForcadaGrupo.SelectedIndex;
+                iSelectedIndex = cmbRefrigeracaoForcadaGrupo.SelectedIndex;
                 cmbRefrigeracaoForcadaGrupo.Items.Clear();
                 cmbRefrigeracaoForcadaGrupo.Items.Add(mTR("Automatico"));
                 cmbRefrigeracaoForcadaGrupo.Items.Add(mTR("Manual"));
-                cmbRefrigeracaoForcadaGrupo.SelectedIndex = iN;
+                cmbRefrigeracaoForcadaGrupo.SelectedIndex = iSelectedIndex;
             }
 
             // Only four levels of nesting below the form are walked, so a radio button placed
