@@ -5,7 +5,7 @@ using System.Resources;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using ManagedWifi;
+using NativeWifi;
 
 namespace appEP4_IoT
 {
@@ -129,7 +129,7 @@ namespace appEP4_IoT
                 }
 
 
-                var current = (ToolStripItem)col[i];
+                var current = col[i];
                 if (current.GetType() == typeof(ToolStripMenuItem))
                 {
                     var menu = (ToolStripMenuItem)current;
@@ -161,7 +161,7 @@ namespace appEP4_IoT
                 }
 
 
-                var current = (ToolStripItem)col[i];
+                var current = col[i];
                 // Toolbar buttons are handled at one level only; drop-down children of a toolbar
                 // item are not visited.
                 res.ApplyResources(current, current.Name, lang);

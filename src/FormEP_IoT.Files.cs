@@ -14,7 +14,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Security.Permissions;
 using System.Security.Cryptography;
-using ManagedWifi;
+using NativeWifi;
 using Microsoft.Management.Infrastructure;
 using appEP4_IoT.Classes;
 using Newtonsoft.Json;

@@ -10,7 +10,7 @@ using System.Net.Sockets;
 using System.Runtime.InteropServices.ComTypes;
 using System.Timers;
 using System.Windows.Forms;
-using ManagedWifi;
+using NativeWifi;
 using Microsoft.Web.WebView2.Core;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

@@ -1,7 +1,7 @@
 using appEP4_IoT.Classes;
 using appEP4_IoT.Classes.EventsClass;
 using appEP4_IoT.Forms;
-using ManagedWifi;
+using NativeWifi;
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;
@@ -389,7 +389,7 @@ namespace appEP4_IoT
                 return;
             }
 
-            AutoComplete = nics;
+            wirelessAdapters = nics;
             try
             {
                 mAdapter = new WlanClient.WlanInterface(nics[0]);

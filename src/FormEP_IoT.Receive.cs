@@ -1,5 +1,5 @@
 using appEP4_IoT.Properties;
-using ManagedWifi;
+using NativeWifi;
 using Microsoft.VisualBasic;
 using Newtonsoft.Json.Linq;
 using System;

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using ManagedWifi;
+using NativeWifi;
 using appEP4_IoT.Classes.EventsClass;
 
 namespace appEP4_IoT
@@ -71,7 +71,7 @@ namespace appEP4_IoT
         #endregion
 
         #region Wi-Fi (ManagedWifi)
-        private NetworkInterface[] AutoComplete;
+        private NetworkInterface[] wirelessAdapters;
         private WlanClient.WlanInterface mAdapter;
         private readonly WiFiEvents wifiEvents = new WiFiEvents();
 

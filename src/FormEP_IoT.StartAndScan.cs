@@ -15,7 +15,7 @@ using System.Threading;
 using System.Windows.Forms;
 using appEP4_IoT.Classes;
 using appEP4_IoT.Properties;
-using ManagedWifi;
+using NativeWifi;
 using Microsoft.Management.Infrastructure;
 using Microsoft.Reporting.WinForms;
 using Microsoft.Web.WebView2.Core;

@@ -5,8 +5,8 @@ using System.Management;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
 
-using ManagedWifi;
-using static ManagedWifi.Wlan;
+using NativeWifi;
+using static NativeWifi.Wlan;
 using System.Runtime;
 using Microsoft.Reporting.WinForms;
 using Microsoft.Web.WebView2.WinForms;

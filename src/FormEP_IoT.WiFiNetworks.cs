@@ -3,7 +3,7 @@ using Microsoft.Management.Infrastructure.Options;
 using System;
 using System.Windows.Forms;
 using System.Timers;
-using ManagedWifi;
+using NativeWifi;
 using Windows.Devices.WiFi;
 using System.Threading.Tasks;
 using Windows.Devices.Enumeration;
@@ -44,7 +44,6 @@ namespace appEP4_IoT
             // below.
             try
             {
-                /*여기 와이파이 함수 같은*/
                 var accessStatus = await WiFiAdapter.RequestAccessAsync();
                 if (accessStatus != WiFiAccessStatus.Allowed)
                 {

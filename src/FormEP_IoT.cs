@@ -19,7 +19,7 @@ using Microsoft.Web.WebView2.Core;
 using System.Net.Sockets;
 using static System.Net.Mime.MediaTypeNames;
 using Application = System.Windows.Forms.Application;
-using ManagedWifi;
+using NativeWifi;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.Window;
 using Microsoft.Web.WebView2.WinForms;
 

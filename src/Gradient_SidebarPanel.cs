@@ -28,8 +28,7 @@ namespace appEP4_IoT
             if (this.ClientRectangle.Width > 0 && this.ClientRectangle.Height > 0)
                 using (LinearGradientBrush lgb = new LinearGradientBrush(this.ClientRectangle, gradientTop, gradientBotton, 90F))
                 {
-                    Graphics g = e.Graphics;
-                    g.FillRectangle(lgb, this.ClientRectangle);
+                    e.Graphics.FillRectangle(lgb, this.ClientRectangle);
                 }
             base.OnPaint(e);
         }

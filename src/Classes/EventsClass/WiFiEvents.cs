@@ -1,5 +1,5 @@
 using System.Threading.Tasks;
-using ManagedWifi;
+using NativeWifi;
 
 namespace appEP4_IoT.Classes.EventsClass
 {
