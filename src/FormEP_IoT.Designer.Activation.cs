@@ -2,7 +2,7 @@ namespace appEP4_IoT
 {
     public partial class FormEP_IoT : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart4()
+        private void InitializeComponentActivation()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormEP_IoT));
 

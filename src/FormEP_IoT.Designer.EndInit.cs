@@ -7,7 +7,7 @@ namespace appEP4_IoT
         /// <summary>
         /// Ends batched control setup; the form itself resumes layout last, after its children.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeComponentEndInit()
         {
             ((System.ComponentModel.ISupportInitialize)(nudDNS_S02)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(nudDNS_P04)).EndInit();

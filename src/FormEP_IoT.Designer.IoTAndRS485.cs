@@ -17,7 +17,7 @@ namespace appEP4_IoT
 {
     public partial class FormEP_IoT : Form
     {
-        private void InitializeComponentPart2()
+        private void InitializeComponentIoTAndRS485()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(FormEP_IoT));
             resources.ApplyResources(pbxCPY, "pbxCPY");

@@ -25,7 +25,7 @@ namespace appEP4_IoT
         /// <summary>
         /// Decimal values are raw bits: {100,0,0,65536} means 100 at scale 1, i.e. 10.0.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeComponentSensorsNetworksAgingMenus()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormEP_IoT));
             this.nudOF7TemperatureS1.Name = "nudOF7TemperatureS1";

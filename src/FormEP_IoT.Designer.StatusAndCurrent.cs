@@ -2,7 +2,7 @@ namespace appEP4_IoT
 {
     partial class FormEP_IoT
     {
-        private void InitializeComponentPart3() {
+        private void InitializeComponentStatusAndCurrent() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormEP_IoT));
             this.btnStatusResetMinimumTemperatures.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnStatusResetMinimumTemperatures.FlatAppearance.BorderSize = 0;

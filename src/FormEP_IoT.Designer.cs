@@ -1021,11 +1021,11 @@ namespace appEP4_IoT
             // 
             pbxCPY.BackColor = System.Drawing.Color.Transparent;
             pbxCPY.Image = global::appEP4_IoT.Properties.Resources.icons8_copiar_16a;
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
+            InitializeComponentIoTAndRS485();
+            InitializeComponentStatusAndCurrent();
+            InitializeComponentActivation();
+            InitializeComponentSensorsNetworksAgingMenus();
+            InitializeComponentEndInit();
         }
     }
 }
