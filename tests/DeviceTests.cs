@@ -60,7 +60,7 @@ namespace appEP4_IoT.Tests
             }));
         }
 
-        // J2 + J3: an EP4 (firmware 3.05) is found by the scan, identified, read into every page,
+        // An EP4 (firmware 3.05) is found by the scan, identified, read into every page,
         // and the RX button reads it again.
         [Fact]
         public async Task Ep4IsDetectedIdentifiedAndRead()
@@ -97,7 +97,7 @@ namespace appEP4_IoT.Tests
             }
         }
 
-        // J2 with two relays: FormSerialPort lists both and the one chosen (an EP3, firmware 3.00,
+        // With two relays: FormSerialPort lists both and the one chosen (an EP3, firmware 3.00,
         // which knows only the commands 2, 21-25) is identified and read.
         [Fact]
         public void TwoRelaysTheChosenEp3IsRead()

@@ -10,12 +10,12 @@ using Xunit;
 namespace appEP4_IoT.Tests
 {
     /// <summary>
-    /// J7, J8, J9: with no device the EP3/EP4 dialog shows a sample; parameter files are saved
+    /// With no device the EP3/EP4 dialog shows a sample; parameter files are saved
     /// and opened through the File menu handlers and the file dialogs, answered as a user would.
     /// </summary>
     public class FileTests
     {
-        static readonly string Dir = Path.Combine(Path.GetTempPath(), "i6-files-" + Guid.NewGuid().ToString("N"));
+        static readonly string Dir = Path.Combine(Path.GetTempPath(), "files-" + Guid.NewGuid().ToString("N"));
 
         // Picks EP3 or EP4 in the no-device dialog and closes the success message.
         static TestUi StartWithSample(string button)
@@ -77,7 +77,7 @@ namespace appEP4_IoT.Tests
             return Path.Combine(Dir, name);
         }
 
-        // J7: no device, the user picks EP4: the EP4 sample's values fill the pages, the
+        // No device, the user picks EP4: the EP4 sample's values fill the pages, the
         // manufacturing date (day 10, month 9, year 24) day/month/year.
         [Fact]
         public void NoDeviceEp4SampleIsShown()
@@ -94,7 +94,7 @@ namespace appEP4_IoT.Tests
             }
         }
 
-        // J9 then J8 (JSON): what is saved from the program opens again with the same values.
+        // Save then open (JSON): what is saved from the program opens again with the same values.
         [Fact]
         public void SavedJsonOpensWithTheSameValues()
         {
@@ -115,7 +115,7 @@ namespace appEP4_IoT.Tests
             }
         }
 
-        // J8 with a connected EP3: an empty file and a file of a model this program does not
+        // With a connected EP3: an empty file and a file of a model this program does not
         // configure are refused with their messages, the shown values kept; a file of the older
         // line format loads, its versions in their places.
         [Fact]

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace appEP4_IoT.Tests
 {
-    /// <summary>The IoT page (page 5): the map dialog (J13) and the Wi-Fi networks (J14).</summary>
+    /// <summary>The IoT page (page 5): the map dialog and the Wi-Fi networks.</summary>
     public class IoTPageTests
     {
         private static FormWebView2 OpenMap(TestUi ui, string sLatitude, string sLongitude)
@@ -31,7 +31,7 @@ namespace appEP4_IoT.Tests
             }));
         }
 
-        // J13: the map dialog returns the typed coordinates into the IoT page on OK.
+        // The map dialog returns the typed coordinates into the IoT page on OK.
         [Fact]
         public void MapDialogOkReturnsTypedCoordinates()
         {
@@ -46,7 +46,7 @@ namespace appEP4_IoT.Tests
             }
         }
 
-        // J13 rules: the map opens from an empty latitude; a coordinate that is not a number is
+        // Map rules: the map opens from an empty latitude; a coordinate that is not a number is
         // refused with a message and the dialog stays open; Cancel keeps the old coordinates.
         [Fact]
         public void MapDialogRefusesInvalidAndCancelKeepsOld()
@@ -77,7 +77,7 @@ namespace appEP4_IoT.Tests
             finally { Environment.SetEnvironmentVariable("EP4_IOT_WIFI_NETWORKS", sOld); }
         }
 
-        // J14: the networks of the stand-in's adapter fill the list (each name once) and the list
+        // The networks of the stand-in's adapter fill the list (each name once) and the list
         // button is enabled again, the chosen one goes into the network field, and the password
         // shows only while the eye is pressed.
         [Fact]
@@ -112,7 +112,7 @@ namespace appEP4_IoT.Tests
             finally { File.Delete(sFile); }
         }
 
-        // J14 rule: with no Wi-Fi adapter (no networks file) the refresh panel is disabled.
+        // With no Wi-Fi adapter (no networks file) the refresh panel is disabled.
         [Fact]
         public void NoAdapterDisablesRefreshPanel()
         {

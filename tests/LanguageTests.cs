@@ -23,14 +23,14 @@ namespace appEP4_IoT.Tests
         static string Text(TestUi ui, string name) =>
             Read(ui, () => TestUi.Member(ui.Form, name) is ToolStripItem t ? t.Text : ((Control)TestUi.Member(ui.Form, name)).Text);
 
-        // J11: the menu and the flags switch the menu, page-button and message texts and keep the
+        // The menu and the flags switch the menu, page-button and message texts and keep the
         // choice in the registry.
         [Fact]
         public void LanguageSwitchChangesTextsAndIsStored()
         {
             using (var ui = new TestUi())
             {
-                // The no-device question (J7) is closed first, as a user does before using the menu.
+                // The no-device question is closed first, as a user does before using the menu.
                 ui.CloseNoDeviceQuestion();
                 try
                 {
@@ -59,7 +59,7 @@ namespace appEP4_IoT.Tests
             }
         }
 
-        // J12: a page button brings its page to the front and marks itself; going back works too.
+        // A page button brings its page to the front and marks itself; going back works too.
         [Fact]
         public void PageButtonBringsItsPageToFront()
         {
@@ -91,7 +91,7 @@ namespace appEP4_IoT.Tests
             return bmp;
         }
 
-        // J15: the copy icon puts the MAC address on the clipboard; the whole address fits beside
+        // The copy icon puts the MAC address on the clipboard; the whole address fits beside
         // the icon and still shows after the border blink.
         [Fact]
         public void CopyIconPutsMacOnClipboard()
@@ -109,7 +109,7 @@ namespace appEP4_IoT.Tests
             }
         }
 
-        // J16: the Calendar button shows a month calendar; hovering an RS485 group shows the help
+        // The Calendar button shows a month calendar; hovering an RS485 group shows the help
         // of its icon, and a click on the page title hides it.
         [Fact]
         public void CalendarAndRs485GroupHelp()

@@ -40,7 +40,7 @@ namespace appEP4_IoT.Tests
             return shown;
         }
 
-        // J10: a value changed on a page and the identification appear in the report, titled in
+        // A value changed on a page and the identification appear in the report, titled in
         // the current language.
         [Fact]
         public void PrintShowsPageValuesAndHeading()

@@ -9,7 +9,7 @@ namespace appEP4_IoT.Tests
 {
     public class StartTests
     {
-        // J1: the main window opens, Load runs, the registry keys exist and the scan starts.
+        // The main window opens, Load runs, the registry keys exist and the scan starts.
         [Fact]
         public void MainWindowOpensWithLoadDone()
         {
@@ -28,7 +28,7 @@ namespace appEP4_IoT.Tests
             }
         }
 
-        // J17: closing from the menu stops the timer and the scan thread.
+        // Closing from the menu stops the timer and the scan thread.
         [Fact]
         public void CloseFromMenuStopsTimerAndScan()
         {

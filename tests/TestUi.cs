@@ -119,7 +119,7 @@ namespace appEP4_IoT.Tests
         }
 
         /// <summary>
-        /// Waits for the no-device question (J7) and closes it, as a user does before using the
+        /// Waits for the no-device question and closes it, as a user does before using the
         /// window: while it is modal, Mono keeps the main window disabled.
         /// </summary>
         public void CloseNoDeviceQuestion()

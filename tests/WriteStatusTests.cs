@@ -9,7 +9,7 @@ using Xunit;
 
 namespace appEP4_IoT.Tests
 {
-    /// <summary>Sending the parameters (J4), the password (J5) and the live status (J6) with the device stand-in.</summary>
+    /// <summary>Sending the parameters, the password and the live status with the device stand-in.</summary>
     public class WriteStatusTests
     {
         static string M(string key) => ClassLanguages.RetornaMensagem(key);
@@ -60,7 +60,7 @@ namespace appEP4_IoT.Tests
 
         static int Packets(TestUi ui) => File.ReadAllLines(Report(ui)).Count(l => l.Contains("Report Package #"));
 
-        // J4: values changed in the form (a TCP port above 32767 among them) are sent (9 packets on
+        // Values changed in the form (a TCP port above 32767 among them) are sent (9 packets on
         // 3.05) and read back from the device.
         [Fact]
         public async Task ChangedValueIsSentAndReadBack()
@@ -83,7 +83,7 @@ namespace appEP4_IoT.Tests
             }
         }
 
-        // The rules of J4: a wrong password sends nothing; firmware below 3.01 sends 6 packets,
+        // The rules of sending: a wrong password sends nothing; firmware below 3.01 sends 6 packets,
         // 3.01-3.04 8; a location the device does not confirm (16) ends in the E3 message.
         [Fact]
         public async Task WrongPasswordFirmwareRangesAndUnconfirmedLocation()
@@ -111,7 +111,7 @@ namespace appEP4_IoT.Tests
             }
         }
 
-        // J5: the new password goes to the device with command 107, its reply shows it in the RS485
+        // The new password goes to the device with command 107, its reply shows it in the RS485
         // page, and the next TX asks for it.
         [Fact]
         public async Task PasswordIsChanged()
@@ -135,7 +135,7 @@ namespace appEP4_IoT.Tests
             }
         }
 
-        // J6: polling shows the alarm, the fan and the fault the device reports (alarm and fan words
+        // Polling shows the alarm, the fan and the fault the device reports (alarm and fan words
         // without bit 15), the sensor's colour from the temperature table; stopping lets the view
         // switch to the text and the maximum be reset.
         [Fact]
