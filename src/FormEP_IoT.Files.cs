@@ -639,10 +639,10 @@ namespace appEP4_IoT
         private void miFilePrint_Click(object sender, EventArgs e)
         {
             // The wait cursor is set through SafeInvoke so it is changed on the UI thread.
-            SafeInvoke(new Action(() =>
+            SafeInvoke(() =>
             {
                 System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-            }));
+            });
             dt = GetParameterization_Portugues_Espanhol_Ingles();
             FormReportEP4_IoT_v01 frmRep = new FormReportEP4_IoT_v01();
             frmRep.DT = dt;
@@ -655,10 +655,10 @@ namespace appEP4_IoT
             frmRep.INumeroSerie = iNumeroSerie;
             frmRep.IEquipment = this.EQUIPMENT;
             frmRep.ShowDialog();
-            SafeInvoke(new Action(() =>
+            SafeInvoke(() =>
             {
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
-            }));
+            });
         }
 
         /// <summary>

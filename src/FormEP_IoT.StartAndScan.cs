@@ -751,11 +751,11 @@ namespace appEP4_IoT
                             // report the same code, dictionary order decides which one is used.
                             if (dicMyPortCOM.Count > 0 && dicMyPortCOM.ContainsValue(iWhatID))
                             {
-                                SafeInvoke(new Action(() =>
+                                SafeInvoke(() =>
                                 {
                                     this.UseWaitCursor = true;
                                     System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-                                }));
+                                });
 
                                 // Diversos equipamentos podem ser identificados na varredura das portas seriais, mas compatíveis, 
                                 // portanto escolheremos aquele com prioridade maior dentro da lista.
@@ -797,7 +797,7 @@ namespace appEP4_IoT
                         // 2º Passo: Crie o Painel com fundo transparente
                         makeIdentificationPanel();
 
-                        SafeInvoke(new Action(() => { miFilePrint.Enabled = true; }));
+                        SafeInvoke(() => { miFilePrint.Enabled = true; });
                     }
                 }
             }
