@@ -509,7 +509,7 @@ namespace appEP4_IoT
                                     decimal tempMin3 = (Convert.ToDecimal(cm.IArrayStatus[19]) - 1000) / 10;
                                     decimal tempMin4 = (Convert.ToDecimal(cm.IArrayStatus[20]) - 1000) / 10;
                                     // Word 21 is decoded but not printed.
-                                    decimal tempMinInside1 = (Convert.ToDecimal(cm.IArrayStatus[21]) - 1000) / 10;
+                                    decimal tempMinInside = (Convert.ToDecimal(cm.IArrayStatus[21]) - 1000) / 10;
                                     txtResult.Text += (mTR("TemperaturaMinimaAtingida") + " - " + mTR("Sensor") + " 1").PadRight(70, '.') + ": " + (tempMin1 > 200 ? mTR("SemSinalDoSensor") : tempMin1.ToString() + " °C") + Environment.NewLine;
                                     txtResult.Text += (mTR("TemperaturaMinimaAtingida") + " - " + mTR("Sensor") + " 2").PadRight(70, '.') + ": " + (tempMin2 > 200 ? mTR("SemSinalDoSensor") : tempMin2.ToString() + " °C") + Environment.NewLine;
                                     txtResult.Text += (mTR("TemperaturaMinimaAtingida") + " - " + mTR("Sensor") + " 3").PadRight(70, '.') + ": " + (tempMin3 > 200 ? mTR("SemSinalDoSensor") : tempMin3.ToString() + " °C") + Environment.NewLine;

@@ -194,8 +194,8 @@ namespace appEP4_IoT
                     SW.Close();
                     // Only the last path segment, the file name, is quoted in the message. The
                     // full path is added on the next line.
-                    string[] separador = sfd.FileName.Split('\\');
-                    sMsg = "     " + mTR("OArquivo") + " '" + separador[separador.Length - 1] + "' " + mTR("FoiGravado") + "... \r\n \r\n";
+                    string[] sPathParts = sfd.FileName.Split('\\');
+                    sMsg = "     " + mTR("OArquivo") + " '" + sPathParts[sPathParts.Length - 1] + "' " + mTR("FoiGravado") + "... \r\n \r\n";
                     sMsg = sMsg + "     O caminho: " + sfd.FileName;
                     MessageBox.Show(sMsg, mTR("Informacao"),
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
